@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using System.Runtime.InteropServices;
+using LanguageSelectIndex = TalteVik.DefList.LanguageSel;
 
 namespace TalteVik
 {

@@ -176,4 +176,15 @@ namespace TalteVik
             }
         }
     }
+
+    /// <summary>
+    /// The texts that Language fills for the current language, one array per window.
+    /// </summary>
+    public class _languageText
+    {
+        public string[] _mainForm;
+        public string[] _param;
+        public string[] _model;
+        public string[] _softVer;
+    }
 }

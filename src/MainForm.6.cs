@@ -595,7 +595,7 @@ namespace TalteVik
 														{
 															switch (_languageSelect)
 															{
-																case (int)Data.Language.JP:
+																case (int)DefList.LanguageSel.Japanese:
 																	_nowStepLabel = "現在ステップ ： " + ContinueModeNumber.ToString();
 																	_nowContinueLabel = "現在回数 ： " + (ContinueModeRoop + 1).ToString();
 																	_enduranceTestNowDirLabel = (ContinueModeNumber == 1) ? "回転方向 ： CW" : "回転方向 ： CCW";
@@ -610,7 +610,7 @@ namespace TalteVik
 																	_samplingNowDirLabel = (ContinueModeNumber == 1) ? "回転方向 ： CW" : "回転方向 ： CCW";
 																	_samplingNowContinueLabel = "現在回数 ： " + (ContinueModeRoop + 1).ToString();
 																	break;
-																case (int)Data.Language.EN:
+																case (int)DefList.LanguageSel.English:
 																	_nowStepLabel = "Step ： " + ContinueModeNumber.ToString();
 																	_nowContinueLabel = "Times ： " + (ContinueModeRoop + 1).ToString();
 																	_enduranceTestNowDirLabel = (ContinueModeNumber == 1) ? "Direction ： CW" : "Direction ： CCW";
@@ -796,11 +796,11 @@ namespace TalteVik
 												ContinueMode = false;
 												switch (_languageSelect)
 												{
-													case (int)Data.Language.JP:
+													case (int)DefList.LanguageSel.Japanese:
 														_nowStepLabel = "現在ステップ ： 0";
 														_nowContinueLabel = "現在回数 ： 0";
 														break;
-													case (int)Data.Language.EN:
+													case (int)DefList.LanguageSel.English:
 														_nowStepLabel = "Step ： 0";
 														_nowContinueLabel = "Times ： 0";
 														break;
@@ -1576,7 +1576,7 @@ namespace TalteVik
 														{
 															switch (_languageSelect)
 															{
-																case (int)Data.Language.JP:
+																case (int)DefList.LanguageSel.Japanese:
 																	_nowStepLabel = "現在ステップ ： " + ContinueModeNumber.ToString();
 																	_nowContinueLabel = "現在回数 ： " + (ContinueModeRoop + 1).ToString();
 																	_enduranceTestNowDirLabel = (ContinueModeNumber == 1) ? "回転方向 ： CW" : "回転方向 ： CCW";
@@ -1588,7 +1588,7 @@ namespace TalteVik
 																	_samplingNowDirLabel = (ContinueModeNumber == 1) ? "回転方向 ： CW" : "回転方向 ： CCW";
 																	_samplingNowContinueLabel = "現在回数 ： " + (ContinueModeRoop + 1).ToString();
 																	break;
-																case (int)Data.Language.EN:
+																case (int)DefList.LanguageSel.English:
 																	_nowStepLabel = "Step ： " + ContinueModeNumber.ToString();
 																	_nowContinueLabel = "Times ： " + (ContinueModeRoop + 1).ToString();
 																	_enduranceTestNowDirLabel = (ContinueModeNumber == 1) ? "Direction ： CW" : "Direction ： CCW";
@@ -1804,11 +1804,11 @@ namespace TalteVik
 											ContinueModeRoop = 0;
 											switch (_languageSelect)
 											{
-												case (int)Data.Language.JP:
+												case (int)DefList.LanguageSel.Japanese:
 													_nowStepLabel = "現在ステップ ： 0";
 													_nowContinueLabel = "現在回数 ： 0";
 													break;
-												case (int)Data.Language.EN:
+												case (int)DefList.LanguageSel.English:
 													_nowStepLabel = "Step ： 0";
 													_nowContinueLabel = "Times ： 0";
 													break;
@@ -1848,10 +1848,10 @@ namespace TalteVik
 										{
 											switch (_languageSelect)
 											{
-												case (int)Data.Language.JP:
+												case (int)DefList.LanguageSel.Japanese:
 													_continueMoveStart = "停止";
 													break;
-												case (int)Data.Language.EN:
+												case (int)DefList.LanguageSel.English:
 													_continueMoveStart = "Stop";
 													break;
 											}
@@ -1860,10 +1860,10 @@ namespace TalteVik
 										{
 											switch (_languageSelect)
 											{
-												case (int)Data.Language.JP:
+												case (int)DefList.LanguageSel.Japanese:
 													_continueMoveStart = "実行";
 													break;
-												case (int)Data.Language.EN:
+												case (int)DefList.LanguageSel.English:
 													_continueMoveStart = "Start";
 													break;
 											}

@@ -349,12 +349,36 @@ namespace TalteVik
 			public int current = 0;
 			public int currentRef = 0;
 			public int position = 0;
+			public int setValue = 0;
+			public int[] time = new int[4];
+			public int[] setDataA = new int[4];
+			public int[] setDataB = new int[4];
+			public int[] setDataC = new int[4];
+			public int[] setDataD = new int[4];
 		}
 		public _spGraphDataStruct _spGraphData = new _spGraphDataStruct();
 		
 		public class _MC200ParamStruct
 		{
 			public _setDataStruct[] setData = new _setDataStruct[] { new _setDataStruct(), new _setDataStruct(), new _setDataStruct() };
+			// Half-open ranges [A, B) of parameter numbers that a drive of Ver3.0 or later does not have:
+			// each bound is the number after the last one that DefList.ParamContents, the model write list
+			// (MainForm.3.cs) or the Graph/Tuning windows name in that block (e.g. DRIVER_ID 19 -> 20).
+			public int _CHG100NUM_A = 20, _CHG100NUM_B = 100;
+			public int _CHG200NUM_A = 118, _CHG200NUM_B = 200;
+			public int _CHG300NUM_A = 262, _CHG300NUM_B = 300;
+			public int _CHG400NUM_A = 320, _CHG400NUM_B = 400;
+			public int _CHG900NUM_A = 430, _CHG900NUM_B = 900;
+			// Ver3.3 and later: the auto-tuning numbers 605-607, 618-678 and 801-803 inside [_CHG900NUM_A, _CHG900NUM_B)
+			public int _CHG500NUM_A = 430, _CHG500NUM_B = 605;
+			public int _CHG600NUM_A = 679, _CHG600NUM_B = 700;
+			public int _CHG700NUM_A = 700, _CHG700NUM_B = 801;
+			public int _CHG800NUM_A = 804, _CHG800NUM_B = 900;
+			// 900-902 are used and 998/999 are the file markers (908/909 the markers of an interface "220" drive)
+			public int _CHG900NUM_C = 903, _CHG900NUM_D = 998;
+			public int _CHG900NUM_C_S = 903, _CHG900NUM_D_S = 998;
+			public int _CHG900NUM_C_Ma = 903, _CHG900NUM_D_Ma = 908;
+			public int _CHG900NUM_C_Mb = 910, _CHG900NUM_D_Mb = 998;
 		}
 		public class _setDataStruct
 		{
@@ -370,6 +394,8 @@ namespace TalteVik
 		
 		public class _progActStruct
 		{
+			public int startNumber, endNumber, replayNumber, intervalNumber;
+			public bool replayCheck;
 			public class _forStruct
 			{
 				public int forInitValue = 1;

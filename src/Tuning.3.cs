@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
-using static TalteVik.TalteVik;
 using static TalteVik.MainForm;
 
 namespace TalteVik

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO; //ファイル処理に使用
-using static TalteVik.NCLib;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace TalteVik
