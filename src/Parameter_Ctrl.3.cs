@@ -57,7 +57,7 @@ namespace TalteVik
       // these stay null, while the setting range, factory value and back colour are still set.
       switch (_mainForm._languageSelect)
       {
-        case (int)CommonData.LanguageSelect.Japanese:
+        case (int)DefList.LanguageSel.Japanese:
           // 項目
           switch (_almHisNo)
           {
@@ -121,7 +121,7 @@ namespace TalteVik
           paramValStr[(int)PrmCtrlNumForStrDefault.PRMCTRL_DETAIL] += "　　　　 bit0(7SEG[1]) 過負荷エラー";
           break;
 
-        case (int)CommonData.LanguageSelect.English:
+        case (int)DefList.LanguageSel.English:
           // 項目
           switch (_almHisNo)
           {
@@ -214,7 +214,7 @@ namespace TalteVik
       // value, item and detail as null. Only the range and colour are filled.
       switch (_mainForm._languageSelect)
       {
-        case (int)CommonData.LanguageSelect.Japanese:
+        case (int)DefList.LanguageSel.Japanese:
           // DIN numbers 1 to 4 map to CN4 pins 8 to 11, with factory modes 2, 3, 4 and 11. Any
           // other number falls to a generic entry with factory value 0. Keep these pairs the same
           // in the English branch.
@@ -271,7 +271,7 @@ namespace TalteVik
           paramValStr[(int)PrmCtrlNumForStrDefault.PRMCTRL_DETAIL] += "　　　　 15:汎用入力";
           break;
 
-        case (int)CommonData.LanguageSelect.English:
+        case (int)DefList.LanguageSel.English:
           switch (_dinNo)
           {
             case 1:

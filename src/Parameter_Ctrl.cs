@@ -238,6 +238,14 @@ namespace TalteVik
         private System.Windows.Forms.Button Param150_161Button;
         private System.Windows.Forms.RadioButton Param77RadioButtonAl;
 
+        private enum PrmCtrlNumForStrDefault
+        {
+            PRMCTRL_ITEM = 0,
+            PRMCTRL_SET_VAL = 1,
+            PRMCTRL_DETAIL = 2,
+            PRMCTRL_FACT_VAL = 3,
+        }
+
         public Parameter_Ctrl()
         {
             InitializeComponent();

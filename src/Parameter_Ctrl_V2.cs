@@ -159,7 +159,7 @@ namespace TalteVik
             switch (_mainForm._languageSelect)
             {
                 // 日本語表示
-                case (int)MainForm.LangList.JAPAN:
+                case (int)DefList.LanguageSel.Japanese:
                     // Entry 0 is the live alarm state. Entries 1–5 count back from the most recent
                     // alarm, and any other number gets the generic label.
                     switch (_almHisNo)
@@ -215,7 +215,7 @@ namespace TalteVik
                                           "\u3000\u3000\u3000\u3000 bit0(7SEG[1]) 過負荷エラー";
                     break;
                 // 英語表示
-                case (int)MainForm.LangList.ENG:
+                case (int)DefList.LanguageSel.English:
                     // This switch has no case 0, so in English entry 0 gets the default "Alarm
                     // history" label.
                     switch (_almHisNo)
@@ -288,12 +288,12 @@ namespace TalteVik
             switch ((int)_mainForm._languageSelect)
             {
                 // 日本語表示
-                case (int)MainForm.LangList.JAPAN:
+                case (int)DefList.LanguageSel.Japanese:
                     strBuf1 = "入力DIN";
                     strBuf2 = "入力ピン";
                     break;
                 // 英語表示
-                case (int)MainForm.LangList.ENG:
+                case (int)DefList.LanguageSel.English:
                     strBuf1 = " digital input ";
                     strBuf2 = " input ";
                     break;
@@ -319,12 +319,12 @@ namespace TalteVik
                 switch ((int)_mainForm._languageSelect)
                 {
                     // 日本語表示
-                    case (int)MainForm.LangList.JAPAN:
+                    case (int)DefList.LanguageSel.Japanese:
                         strBuf1 = "入出力DIO";
                         strBuf2 = "入出力ピン";
                         break;
                     // 英語表示
-                    case (int)MainForm.LangList.ENG:
+                    case (int)DefList.LanguageSel.English:
                         strBuf1 = " digital input/output ";
                         strBuf2 = " input/output ";
                         break;
@@ -343,7 +343,7 @@ namespace TalteVik
             switch ((int)_mainForm._languageSelect)
             {
                 // 日本語表示
-                case (int)MainForm.LangList.JAPAN:
+                case (int)DefList.LanguageSel.Japanese:
                     // The name always uses _dinNo, so a DIO pin is numbered the same way as its
                     // DIN form.
                     paramValStr[0] = "外部" + strBuf1 + _dinNo.ToString() + "モード選択";
@@ -502,7 +502,7 @@ namespace TalteVik
                     }
                     break;
                 // 英語表示
-                case (int)MainForm.LangList.ENG:
+                case (int)DefList.LanguageSel.English:
                     paramValStr[0] = "External" + strBuf1 + _dinNo.ToString() + " mode selection";
                     switch (_dinNo)
                     {

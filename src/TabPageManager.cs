@@ -15,10 +15,10 @@ namespace TalteVik
         {
             _tabControl = tabControl;
             _tabPages = new TabPage[tabControl.TabPages.Count];
-            tabControl.TabPages.CopyTo(_tabPages, 0);
             _visible = new bool[_tabPages.Length];
-            for (int i = 0; i < _visible.Length; i++)
+            for (int i = 0; i < _tabPages.Length; i++)
             {
+                _tabPages[i] = tabControl.TabPages[i];
                 _visible[i] = true;
             }
         }

@@ -19,12 +19,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Chart : Control, ISupportInitialize
     {
+        // The program changes points in place (values, colours) and from other threads, so the chart
+        // repaints on a timer instead of on each change.
+        private readonly Timer _repaint = new Timer { Interval = 100 };
+
         public Chart()
         {
             DoubleBuffered = true;
-            Series = new SeriesCollection(this);
-            ChartAreas = new ChartAreaCollection(this);
-            Legends = new LegendCollection(this);
+            _repaint.Tick += (sender, e) => Invalidate();
+            _repaint.Start();
+            Series = new SeriesCollection();
+            ChartAreas = new ChartAreaCollection();
+            Legends = new LegendCollection();
         }
 
         public SeriesCollection Series { get; private set; }
@@ -34,6 +40,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) _repaint.Dispose();
+            base.Dispose(disposing);
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -47,31 +59,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
     }
 
-    public class ChartElementCollection<T> : Collection<T>
-    {
-        private readonly Chart _chart;
-        internal ChartElementCollection(Chart chart) { _chart = chart; }
-        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); _chart.Invalidate(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); _chart.Invalidate(); }
-        protected override void ClearItems() { base.ClearItems(); _chart.Invalidate(); }
-        internal Chart Owner { get { return _chart; } }
-    }
+    public class SeriesCollection : Collection<Series> { }
 
-    public class SeriesCollection : ChartElementCollection<Series>
-    {
-        internal SeriesCollection(Chart chart) : base(chart) { }
-        protected override void InsertItem(int index, Series item) { item.Points.Owner = Owner; base.InsertItem(index, item); }
-    }
+    public class ChartAreaCollection : Collection<ChartArea> { }
 
-    public class ChartAreaCollection : ChartElementCollection<ChartArea>
-    {
-        internal ChartAreaCollection(Chart chart) : base(chart) { }
-    }
-
-    public class LegendCollection : ChartElementCollection<Legend>
-    {
-        internal LegendCollection(Chart chart) : base(chart) { }
-    }
+    public class LegendCollection : Collection<Legend> { }
 
     public class Legend
     {
@@ -178,8 +170,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : Collection<DataPoint>
     {
-        internal Chart Owner { get; set; }
-
         public DataPoint AddXY(double xValue, double yValue)
         {
             DataPoint point = new DataPoint { XValue = xValue, YValues = new[] { yValue } };
@@ -192,9 +182,5 @@ namespace System.Windows.Forms.DataVisualization.Charting
             AddXY(Convert.ToDouble(xValue, CultureInfo.CurrentCulture), Convert.ToDouble(yValue[0], CultureInfo.CurrentCulture));
             return Count - 1;
         }
-
-        protected override void InsertItem(int index, DataPoint item) { base.InsertItem(index, item); Owner?.Invalidate(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Owner?.Invalidate(); }
-        protected override void ClearItems() { base.ClearItems(); Owner?.Invalidate(); }
     }
 }
