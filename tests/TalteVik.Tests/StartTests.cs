@@ -1,0 +1,39 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+using static TalteVik.Tests.Harness;
+
+namespace TalteVik.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void StartShowsTheConnectionDialogInTheMainPanel()
+        {
+            Ui(() =>
+            {
+                MainForm main = Start();
+                Connection dialog = Get<Connection>(main, "_connect");
+                Assert.Same(Get<Panel>(main, "MainPanel"), dialog.Parent);
+                Assert.True(dialog.Visible);
+                Assert.False(Get<ToolStripMenuItem>(main, "paramToolStripMenuItem").Enabled);
+                Close(main);
+            });
+        }
+
+        [Fact]
+        public void ConnectReadsTheDriveAndEnablesTheMenus()
+        {
+            Ui(() =>
+            {
+                MainForm main = Connected();
+                Assert.Equal("COM ： " + Port.Substring(3), Get<Label>(main, "ComNoLabel").Text);
+                Assert.Equal("BaudRate ： 38400", Get<Label>(main, "BaudRateLabel").Text);
+                Assert.Equal("10", main._paramList[17]);
+                Assert.True(Get<ToolStripMenuItem>(main, "paramToolStripMenuItem").Enabled);
+                Assert.True(Until(() => main.ConnectionChecker.BackColor == Color.LightGreen));
+                Close(main);
+            });
+        }
+    }
+}

@@ -1,0 +1,16 @@
+#!/bin/sh
+# Builds the program and its tests, starts the drive stand-in (stubs/drive) and runs the tests under Xvfb.
+set -e
+cd "$(dirname "$0")/.."
+dotnet build tests/TalteVik.Tests/TalteVik.Tests.csproj -v q -nologo
+eval "$(sh stubs/drive/start.sh)"
+mkdir -p tests/bin/work
+cd tests/bin/work
+set +e
+STANDIN_PORT=$STANDIN_PORT xvfb-run -a env LD_PRELOAD="$STANDIN_PRELOAD" \
+	mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
+	../../TalteVik.Tests/bin/Debug/net48/TalteVik.Tests.dll -noshadow "$@"
+status=$?
+cd ../../..
+sh stubs/drive/start.sh stop
+exit $status
