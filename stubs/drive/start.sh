@@ -24,7 +24,9 @@ PIDFILE=$BUILD/standin.pid
 
 stop() {
 	[ -f "$PIDFILE" ] || return 0
-	for pid in $(cat "$PIDFILE"); do kill "$pid" 2>/dev/null; done
+	for pid in $(cat "$PIDFILE"); do   # only if the pid is still ours
+		grep -qs -e socat -e drive.py "/proc/$pid/cmdline" && kill "$pid"
+	done
 	for i in 1 2 3 4 5 6 7 8 9 10; do
 		alive=
 		for pid in $(cat "$PIDFILE"); do kill -0 "$pid" 2>/dev/null && alive=1; done

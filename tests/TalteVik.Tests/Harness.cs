@@ -73,7 +73,7 @@ namespace TalteVik.Tests
         /// <summary>(Re)starts the drive stand-in at a firmware version ("" = its default) when it runs another.</summary>
         public static void Drive(string firmware = "", bool restart = false)
         {
-            if (firmware == _firmware && !restart && File.Exists(Port)) return;
+            if (firmware == _firmware && !restart) return;
             string args = Path.Combine(Root, "stubs", "drive", "start.sh") + (firmware == "" ? "" : " --firmware " + firmware);
             Process p = Process.Start(new ProcessStartInfo("sh", args) { UseShellExecute = false, RedirectStandardOutput = true });
             p.StandardOutput.ReadToEnd();
