@@ -282,10 +282,11 @@ class Drive:
 			self.rt = self.batch = False
 			self.rt_q.clear()
 			self.gstate = 4 if self.ring else 0
-		elif code == 8:
+		elif code == 8:     # '.' as to any write; the dump follows once the program has read it
 			if self.batch or not self.ring:
 				return '?'
-			return '.' + ''.join('\r%d,%d,%d,%d' % s[1:5] for s in self.ring)
+			dump = ''.join('%d,%d,%d,%d\r' % s[1:5] for s in self.ring)
+			self.later.append((self.ms + 100, dump.encode('shift_jis'), None))
 		return '.'
 
 	def rt_lines(self):
@@ -325,10 +326,11 @@ class Drive:
 
 	def at_gains(self, base, stage):
 		p = self.p
+		cur, spd, pos = p[605] or 20000, p[606] or 2000, p[607] or 500   # 0: the drive's own bandwidth
 		if stage in (1, 0):   # current loop and the measured inertia (kg m^2: #652 e-9, #653 e-6)
-			p[base], p[base + 1], p[652], p[653] = p[605] // 10, p[605] // 40, 15000, 15
+			p[base], p[base + 1], p[652], p[653] = cur // 10, cur // 40, 15000, 15
 		if stage in (2, 0):   # velocity and position loops
-			p[base + 2], p[base + 3], p[base + 5] = p[606] // 5, p[606] // 50, p[607] // 10
+			p[base + 2], p[base + 3], p[base + 5] = spd // 5, spd // 50, pos // 10
 
 	def tuning(self, c):
 		m = re.fullmatch(r'\$T(f?)(\d*)', c)

@@ -60,7 +60,7 @@ for i in $(seq 50); do [ -e "$PORT" ] && [ -e "$DRIVE_END" ] && break; sleep 0.1
 python3 "$HERE/drive.py" "$DRIVE_END" "$@" </dev/null >"$BUILD/drive.log" 2>&1 &
 DRIVE=$!
 echo "$SOCAT $DRIVE" >"$PIDFILE"
-for i in $(seq 50); do grep -q ready "$BUILD/drive.log" 2>/dev/null && break; sleep 0.1; done
+for i in $(seq 200); do grep -q ready "$BUILD/drive.log" 2>/dev/null && break; sleep 0.1; done
 grep -q ready "$BUILD/drive.log" || { stop; cat "$BUILD/drive.log" >&2; fail "drive.py did not start"; }
 
 echo "STANDIN_PORT=$PORT"
