@@ -358,11 +358,11 @@ namespace TalteVik
             switch (_mainForm._languageSelect)
             {
                 case 0:
-                    firmWriteLabel.Text = "処理中...";
+                    firmSingleWriteLabel.Text = "処理中...";
                     break;
 
                 case 1:
-                    firmWriteLabel.Text = "Processing...";
+                    firmSingleWriteLabel.Text = "Processing...";
                     break;
             }
             firmSingleWriteButton.Visible = false;
@@ -391,15 +391,15 @@ namespace TalteVik
             int sec0 = DateTime.Now.Second;
             int sec1 = sec0;
             bool comError = false;
-            string label_selected = firmWriteLabel.Text;
+            string label_selected = firmSingleWriteLabel.Text;
             switch (_mainForm._languageSelect)
             {
                 case 0:
-                    firmWriteLabel.Text = "COM検索中...";
+                    firmSingleWriteLabel.Text = "COM検索中...";
                     break;
 
                 case 1:
-                    firmWriteLabel.Text = "COM searching...";
+                    firmSingleWriteLabel.Text = "COM searching...";
                     break;
             }
             while (!_serialPort.IsOpen)
@@ -431,26 +431,26 @@ namespace TalteVik
                 {
                     case 0:
                         MessageBox.Show("COMが見つかりません。", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        firmWriteLabel.Text = "失敗";
+                        firmSingleWriteLabel.Text = "失敗";
                         break;
                     case 1:
                         MessageBox.Show("COM not found", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        firmWriteLabel.Text = "Failure";
+                        firmSingleWriteLabel.Text = "Failure";
                         break;
                 }
-                firmWriteLabel.ForeColor = Color.Red;
+                firmSingleWriteLabel.ForeColor = Color.Red;
             }
             else
             {
-                firmWriteLabel.Text = label_selected;
+                firmSingleWriteLabel.Text = label_selected;
                 switch (_mainForm._languageSelect)
                 {
                     case 0:
-                        firmWriteLabel.Text = "ファーム書込中...";
+                        firmSingleWriteLabel.Text = "ファーム書込中...";
                         break;
 
                     case 1:
-                        firmWriteLabel.Text = "Firmware writing...";
+                        firmSingleWriteLabel.Text = "Firmware writing...";
                         break;
                 }
 
@@ -463,10 +463,10 @@ namespace TalteVik
                     switch (_mainForm._languageSelect)
                     {
                         case 0:
-                            firmWriteLabel.Text = "失敗";
+                            firmSingleWriteLabel.Text = "失敗";
                             break;
                         case 1:
-                            firmWriteLabel.Text = "Failure";
+                            firmSingleWriteLabel.Text = "Failure";
                             break;
                     }
                     firmSingleWriteLabel.ForeColor = Color.Red;
@@ -476,11 +476,11 @@ namespace TalteVik
                     switch (_mainForm._languageSelect)
                     {
                         case 0:
-                            firmWriteLabel.Text = "完了";
+                            firmSingleWriteLabel.Text = "完了";
                             break;
 
                         case 1:
-                            firmWriteLabel.Text = "Complete";
+                            firmSingleWriteLabel.Text = "Complete";
                             break;
                     }
                     firmSingleWriteLabel.ForeColor = Color.Green;

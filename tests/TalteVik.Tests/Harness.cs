@@ -182,7 +182,7 @@ namespace TalteVik.Tests
                     Button[] buttons = Get<Button[]>(form, "buttons").Where(b => b != null).ToArray();
                     (buttons.FirstOrDefault(b => b.Text == answer) ?? buttons[0]).PerformClick();
                 }
-                else if (form.Visible && form.Controls.OfType<Control>().Any(c => c.Name == "" && c is ComboBox) && Files.Count > 0 && type.Contains("DialogForm"))
+                else if (type == "System.Windows.Forms.CommonDialog+DialogForm" && form.Visible && Files.Count > 0)
                 {
                     AnswerFile(form, Files.Dequeue());
                 }
