@@ -24,9 +24,10 @@ namespace TalteVik
 
         /// <summary>
         /// Rebuilds the grid from the status texts MainForm's poll keeps: one row per set bit of
-        /// the alarm word (or "－" when none), of the sub code (firmware 300 on) or of the limit
-        /// alarm word (below 300), then the five history entries. Names are the DefList bit names.
-        /// A text that does not parse counts as 0, as in Status.
+        /// the alarm word (or "－" when none), of the sub code and the limit bits of the alarm
+        /// word (firmware 300 on) or of the limit alarm word (below 300), then the five history
+        /// entries. Names are the DefList bit names. A text that does not parse counts as 0, as in
+        /// Status.
         /// </summary>
         public void AlarmUpdateGridView()
         {
@@ -50,6 +51,8 @@ namespace TalteVik
             if (_mainForm._firmNo >= 300)
             {
                 AddBitRows(item[1], _mainForm.getAlarmSubStatus(), typeof(DefList.AlarmSubBit));
+                // From 300 on the limit alarms are bits 16 and up of the alarm word.
+                AddBitRows(item[2], _mainForm.getAlarmStatus(), typeof(DefList.LimitAlarmBit));
             }
             else
             {
@@ -104,6 +107,12 @@ namespace TalteVik
             if (str != "OK")
             {
                 MessageBox.Show(str, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                // The grid is built only on open and on a new alarm, so a reset closes the
+                // window; the menu or the next alarm opens it again with fresh rows.
+                Close();
             }
         }
 

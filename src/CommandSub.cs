@@ -7,10 +7,12 @@ namespace TalteVik
     {
         public CommandSub()
         {
+            this.SuspendLayout();
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(506, 331);
             this.MaximizeBox = false;
+            this.ResumeLayout(false);
         }
     }
 }

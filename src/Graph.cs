@@ -42,7 +42,7 @@ namespace TalteVik
         private int _graphErrCheck;
         private bool GraphStart;
         private string InputData;
-        private string[][] InputDataList;
+        private string[][] InputDataList = new string[1][];
         private string[] GraphDataList;
         private short _drawGraphData;
         private bool _realtimeStart;

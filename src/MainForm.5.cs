@@ -544,7 +544,7 @@ namespace TalteVik
             while (uartGraphcontinue == false)
             {
                 uartResultP = uartResult;
-                uartResult = CommandReceiveOnly("120=8", false,false); //uartResult		//1回目
+                uartResult = CommandReceiveOnly("120=8", true,false); //uartResult		//1回目
                 time = DateTime.Now.Second;
                 // Only DateTime.Second is used, so a minute wrap is corrected by adding 60. For
                 // example, going from 59 to 01 gives 61 - 59 = 2 seconds.

@@ -1744,14 +1744,8 @@ namespace TalteVik
                 // The height list holds only a placeholder until a motor is chosen.
                 motorHeightComboBoxList = new string[] { "-" };
 
-                while (MotorComboBox.Items.Count > 0)
-                {
-                    MotorComboBox.Items.RemoveAt(0);
-                }
-                while (MotorHeightComboBox.Items.Count > 0)
-                {
-                    MotorHeightComboBox.Items.RemoveAt(0);
-                }
+                MotorComboBox.Items.Clear();
+                MotorHeightComboBox.Items.Clear();
                 MotorComboBox.Items.AddRange(motorComboBoxList);
                 MotorHeightComboBox.Items.AddRange(motorHeightComboBoxList);
             }
@@ -2168,10 +2162,7 @@ namespace TalteVik
 
                 if (isCreated)
                 {
-                    while (MotorHeightComboBox.Items.Count > 0)
-                    {
-                        MotorHeightComboBox.Items.RemoveAt(0);
-                    }
+                    MotorHeightComboBox.Items.Clear();
                     MotorHeightComboBox.Items.AddRange(motorHeightComboBoxList);
                     MotorHeightComboBox.SelectedIndex = 0;
                 }

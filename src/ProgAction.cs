@@ -73,12 +73,16 @@ namespace TalteVik
             foreach (DataGridViewColumn column in this.ContinueMovingDataGridView.Columns) column.SortMode = DataGridViewColumnSortMode.NotSortable;
 
             // DataGridView
+            // Mono raises CellValueChanged for the values Rows.Add puts in the cells (.NET does not), which would
+            // overwrite _progList with these empty cells, so the handler is detached while the rows are added.
+            this.ContinueMovingDataGridView.CellValueChanged -= new System.Windows.Forms.DataGridViewCellEventHandler(this.ContinueMovingDataGridView_CellValueChanged);
             for (int i = 0; i < 200; i++)
             {
                 // Only the first four of the five cells get a value here. Fin. stays null until
                 // the loop below fills it.
                 this.ContinueMovingDataGridView.Rows.Add((i + 1).ToString(), "", "", "");
             }
+            this.ContinueMovingDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.ContinueMovingDataGridView_CellValueChanged);
 
            
             // 言語切替

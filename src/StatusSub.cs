@@ -7,10 +7,12 @@ namespace TalteVik
     {
         public StatusSub()
         {
+            this.SuspendLayout();
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(719, 278);
             this.MaximizeBox = false;
+            this.ResumeLayout(false);
         }
     }
 }

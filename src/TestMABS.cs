@@ -297,10 +297,11 @@ namespace TalteVik
         {
 
             // "$S" tells the controller to store the values it has received. A reply of exactly
-            // "." counts as success, and any other reply counts as failure.
+            // ".\r" (commandTeraTerm keeps the delimiter) counts as success, and any other reply
+            // counts as failure.
             string _back_data = _mainForm.commandTeraTerm("$S", 1, false);
 
-            if (_back_data == ".")
+            if (_back_data == ".\r")
             {
                 MessageBox.Show("保存完了");
             }
