@@ -6,7 +6,8 @@
 # drive (1000 parameters with a ROM copy, servo, command/feedback position,
 # alarms, DIN bits, graph capture, auto tuning, firmware-update boot loader).
 # Text commands end in '\r' and get one reply line ending in '\r', written at
-# once and in one write, with no echo.  Python 3, standard library only.
+# once and in one write, with no echo (the batch graph dump, 120=8, follows its
+# '.' 100 ms later, one line per sample).  Python 3, standard library only.
 #
 #   usage: drive.py PTY [--firmware 3.03.01] [-v]
 import argparse

@@ -1,0 +1,306 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Xunit;
+using static TalteVik.Tests.Harness;
+
+namespace TalteVik.Tests
+{
+    /// <summary>The Graph window against the drive stand-in: realtime capture, trigger parameters, CSV output and load, batch capture.</summary>
+    public class GraphTests
+    {
+        const string GraphDir = "C:\\RALREVAN\\Graph";
+
+        static Graph OpenGraph(MainForm main)
+        {
+            Click(main, "graphToolStripMenuItem");
+            Graph graph = Window<Graph>();
+            Assert.NotNull(graph);
+            Assert.Same(Get<Panel>(main, "MainPanel"), graph.Parent);
+            return graph;
+        }
+
+        /// <summary>Servo on and a jog at 20 % speed, so that the drive's samples change.</summary>
+        static void Jog(MainForm main, bool servoOn = true)
+        {
+            Settle(main);
+            if (servoOn)
+            {
+                Assert.Equal(".\r", main.commandTeraTerm("$O", 1, false));
+            }
+            if (main._firmNo < 300)
+            {
+                Assert.Equal(".\r", main.commandTeraTerm("$J20", 1, false));
+                Assert.Equal(".\r", main.commandTeraTerm("+", 1, false));
+            }
+            else
+            {
+                Assert.Equal(".\r", main.commandTeraTerm("$J+20", 1, false));
+            }
+        }
+
+        static void Finish(MainForm main)
+        {
+            main.commandTeraTerm("$F", 1, false);
+            Close(main);
+        }
+
+        static Series Series(Graph graph, string name) => Get<Series>(graph, name);
+
+        static double LastY(Series s) => s.Points[s.Points.Count - 1].YValues[0];
+
+        /// <summary>Charts A and B, one above the other, as the window shows them.</summary>
+        static string Screenshot(Graph graph, string name)
+        {
+            Chart a = Get<Chart>(graph, "GraphChartA"), b = Get<Chart>(graph, "GraphChartB");
+            string path = Path.Combine(Path.GetTempPath(), name);
+            using (Bitmap bmp = new Bitmap(Math.Max(a.Width, b.Width), a.Height + b.Height))
+            {
+                a.DrawToBitmap(bmp, new Rectangle(0, 0, a.Width, a.Height));
+                b.DrawToBitmap(bmp, new Rectangle(0, a.Height, b.Width, b.Height));
+                bmp.Save(path);
+            }
+            return path;
+        }
+
+        /// <summary>The Graph files written since then; under Mono the program's paths are file names with backslashes in the working directory.</summary>
+        static string[] NewFiles(string prefix, DateTime since) =>
+            Directory.GetFiles(Directory.GetCurrentDirectory()).Concat(Directory.Exists(GraphDir) ? Directory.GetFiles(GraphDir) : new string[0])
+                .Where(f => (f.Contains(GraphDir + "\\" + prefix) || Path.GetFileName(f).StartsWith(prefix)) && File.GetLastWriteTime(f) >= since)
+                .ToArray();
+
+        /// <summary>Waits until the connection's first polls are over, so that the test's own commands get their replies.</summary>
+        static void Settle(MainForm main) =>
+            Assert.True(Until(() => main.ConnectionChecker.BackColor == Color.LightGreen), "no poll");
+
+        /// <summary>Reads a parameter from the drive as the terminal does (the background poll paused).</summary>
+        static string Read(MainForm main, int number) => main.commandTeraTerm(number.ToString(), 1, false).TrimEnd('\r');
+
+        [Fact]
+        public void RealtimeCaptureDrawsTheDriveSamplesOnChartsAAndBAndEndStopsIt()
+        {
+            Ui(() =>
+            {
+                MainForm main = Connected();
+                // #902 chooses 4 items: command position, current position, position deviation, command speed
+                Assert.Equal("15", main._paramList[902]);
+                Graph graph = OpenGraph(main);
+                Jog(main);
+                Messages.Clear();
+
+                graph.CaptureRButton_Click(null, null);
+                Assert.Empty(Messages);
+                Series a = Series(graph, "_seriesA"), b = Series(graph, "_seriesB"), c = Series(graph, "_seriesC"), d = Series(graph, "_seriesD");
+                Assert.True(Until(() => a.Points.Count > 100 && d.Points.Count > 100), "no realtime points");
+                Assert.True((int.Parse(main._paramList[426]) & 0x200) != 0, "graph bit off");
+
+                // the items in #902 order: A (chart A, left) command position, B (chart B, left) position deviation,
+                // C (chart B, right) command speed, D (chart A, right) current position
+                Assert.Equal("指令位置", a.Name);
+                Assert.Equal("位置偏差", b.Name);
+                Assert.Equal("指令速度", c.Name);
+                Assert.Equal("現在位置", d.Name);
+                Assert.Contains(a, Get<Chart>(graph, "GraphChartA").Series);
+                Assert.Contains(d, Get<Chart>(graph, "GraphChartA").Series);
+                Assert.Contains(b, Get<Chart>(graph, "GraphChartB").Series);
+                Assert.Contains(c, Get<Chart>(graph, "GraphChartB").Series);
+                // jog at 20 % of #106 = 300 rpm: the drive sends 6000 (0.01 rpm), the chart shows rpm
+                Assert.Equal(60, LastY(c));
+                Assert.True(LastY(a) > a.Points[0].YValues[0], "command position does not rise");
+                Assert.True(LastY(d) > d.Points[0].YValues[0], "current position does not rise");
+                Assert.True(LastY(b) > 0, "no position deviation");
+                Assert.True(a.Points[a.Points.Count - 1].XValue > a.Points[0].XValue);
+                Screenshot(graph, "TalteVik-graph-realtime.png");
+
+                Call(graph, "CaptureEndRButton_Click", null, null);
+                Assert.Empty(Messages);
+                Assert.True(Until(() => (int.Parse(main._paramList[426]) & 0x200) == 0), "capture did not stop");
+                Wait(300);
+                int count = a.Points.Count;
+                Wait(500);
+                Assert.Equal(count, a.Points.Count);
+
+                // range boxes, range reset and trace show/hide
+                ChartArea areaA = Get<ChartArea>(graph, "_chartAreaA"), areaB = Get<ChartArea>(graph, "_chartAreaB");
+                double maxA = areaA.AxisY.Maximum;
+                Get<TextBox>(graph, "GraphRangeTextBoxA4").Text = (maxA / 2).ToString();
+                Assert.Equal(maxA / 2, areaA.AxisY.Maximum);
+                Get<TextBox>(graph, "GraphRangeTextBoxA1").Text = "1000";
+                Assert.Equal(1000, areaA.AxisX.Minimum);
+                Assert.Equal(1000, areaB.AxisX.Minimum);
+                Get<TextBox>(graph, "GraphRangeTextBoxB6").Text = "100";
+                Assert.Equal(100, areaB.AxisY2.Maximum);
+                Call(graph, "GraphRangeResetButton_Click", null, null);
+                Assert.Equal(maxA, areaA.AxisY.Maximum);
+                Assert.Equal(0, areaA.AxisX.Minimum);
+                Get<CheckBox>(graph, "GraphRangeCheckBoxA3").Checked = false;
+                Get<CheckBox>(graph, "GraphRangeCheckBoxB5").Checked = false;
+                Assert.Equal(Color.Transparent, a.Color);
+                Assert.Equal(Color.Transparent, c.Color);
+                Assert.NotEqual(Color.Transparent, d.Color);
+                Get<CheckBox>(graph, "GraphRangeCheckBoxA3").Checked = true;
+                Assert.Equal(Color.Green, a.Color);
+                Finish(main);
+            });
+        }
+
+        [Theory]
+        [InlineData("3.03.01")]
+        [InlineData("2.25")]
+        public void TriggerParametersAreTransferredAndSavedToRom(string firmware)
+        {
+            Ui(() =>
+            {
+                MainForm main = Connected(firmware);
+                Graph graph = OpenGraph(main);
+                Settle(main);
+                bool old = main._firmNo < 300;
+                Get<TextBox>(graph, "Param121TextBox").Text = "5";
+                if (old)
+                {
+                    Get<ComboBox>(graph, "Param122ComboBox").SelectedIndex = 2;
+                    Get<TextBox>(graph, "Param123TextBox").Text = "70000";     // two words: 70000 = 1 * 65536 + 4464
+                    Get<ComboBox>(graph, "Param124ComboBox").SelectedIndex = 1;
+                    Get<TextBox>(graph, "Param125TextBox").Text = "250";
+                }
+                Messages.Clear();
+                Call(graph, "GraphParamTransferButton_Click", null, null);
+                Assert.True(Until(() => Messages.Count > 0));
+                Assert.EndsWith("トリガパラメータ転送完了", Messages[0]);
+                if (old)
+                {
+                    // the level goes out as two words through MainForm.converter: word A (low) to #124, word B (high) to #123
+                    Assert.Equal(new[] { "5", "2", "1", "4464", "1", "250" }, Enumerable.Range(121, 6).Select(n => Read(main, n)).ToArray());
+                }
+                else
+                {
+                    Assert.Equal("5", Read(main, 901));
+                }
+
+                // save to ROM ($S) through the parameter window's save, which reads every parameter back
+                Messages.Clear();
+                Call(graph, "GraphParamSaveButton_Click", null, null);
+                Assert.True(Until(() => Messages.Count > 0, 60000));
+                Assert.Equal(new[] { ": パラメータ保存完了" }, Messages);
+                Assert.Equal("5", main._paramListRom[old ? 121 : 901]);
+                if (old)
+                {
+                    Assert.Equal("4464", main._paramListRom[124]);
+                    Assert.Equal("250", main._paramListRom[126]);
+                    // a new window shows the level as it was typed
+                    Close(graph);
+                    Assert.Equal("70000", Get<TextBox>(OpenGraph(main), "Param123TextBox").Text);
+                }
+                Finish(main);
+            });
+        }
+
+        [Fact]
+        public void CapturedCurvesAreWrittenAsCsvAndALoadedDataFileIsRedrawn()
+        {
+            Ui(() =>
+            {
+                MainForm main = Connected();
+                Graph graph = OpenGraph(main);
+                Jog(main);
+                graph.CaptureRButton_Click(null, null);
+                Series a = Series(graph, "_seriesA"), c = Series(graph, "_seriesC");
+                Assert.True(Until(() => a.Points.Count > 50));
+                Call(graph, "CaptureEndRButton_Click", null, null);
+                Assert.True(Until(() => (int.Parse(main._paramList[426]) & 0x200) == 0));
+                Wait(300);
+
+                DateTime since = DateTime.Now.AddSeconds(-1);
+                Messages.Clear();
+                try { Call(graph, "GraphDataOutputButton_Click", null, null); }
+                catch (System.ComponentModel.Win32Exception) { }   // no file browser to show the folder here
+                string csv = Assert.Single(NewFiles("o", since));
+                string[] lines = File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis"));
+                Assert.Equal("時間　msec,指令位置　pls,位置偏差　pls,指令速度　rpm,現在位置　pls", lines[0]);
+                Assert.Equal(a.Points.Count + 1, lines.Length);
+                string[] last = lines[lines.Length - 1].Split(',');
+                Assert.Equal(a.Points[a.Points.Count - 1].YValues[0].ToString(), last[1]);
+                Assert.Equal("60", last[3]);
+
+                // a data file as the batch tab saves its rows: time (s), 4 shown values, 4 raw values
+                string data = Path.Combine(Path.GetTempPath(), "TalteVik-graph-load.txt");
+                File.WriteAllLines(data, Enumerable.Range(0, 501).Select(i =>
+                    string.Join(",", (i * 0.002).ToString(), i, 500 - i, i % 50, -i, -i, i % 50, 500 - i, i)));
+                Files.Enqueue(data);
+                Call(graph, "GraphDataLoadButton_Click", null, null);
+                Assert.Empty(Messages);
+                Assert.Equal(501, a.Points.Count);
+                Assert.Equal(500, a.Points[500].YValues[0]);
+                Assert.Equal(0, Series(graph, "_seriesB").Points[500].YValues[0]);
+                Assert.Equal(49, c.Points[49].YValues[0]);
+                Assert.Equal(-500, Series(graph, "_seriesD").Points[500].YValues[0]);
+                Assert.Equal(500 * 0.002, a.Points[500].XValue, 6);   // X from the time column
+                Finish(main);
+            });
+        }
+
+        [Fact]
+        public void BatchCaptureStartsStopsAndItsDumpDrawsThe501Samples()
+        {
+            Ui(() =>
+            {
+                MainForm main = Connected("2.25");
+                Graph graph = OpenGraph(main);
+                TabControl tabs = Get<TabControl>(graph, "GraphTabControl");
+                Assert.Contains(Get<TabPage>(graph, "BatchGraphTabPage"), tabs.TabPages.Cast<TabPage>());
+                Settle(main);
+                Assert.Equal(".\r", main.commandTeraTerm("$O", 1, false));
+                Button capture = Get<Button>(graph, "CaptureButton");
+                Get<TextBox>(graph, "Param121TextBox").Text = "2";
+                Messages.Clear();
+
+                // start and stop again
+                Assert.Equal("スタート", capture.Text);
+                Call(graph, "CaptureButton_Click", null, null);
+                Assert.True(Until(() => capture.Text != "スタート"), "no capture state");
+                Assert.Equal("1", main._paramList[88]);
+                Call(graph, "CaptureButton_Click", null, null);
+                Assert.True(Until(() => capture.Text == "スタート"), "capture did not stop");
+                Assert.NotEqual("1", main._paramList[88]);
+
+                // a whole capture, 501 samples every 2 ms, with a jog starting in it; then the dump (120=8) is read and drawn
+                Call(graph, "CaptureButton_Click", null, null);
+                Wait(300);
+                Jog(main, false);
+                Assert.True(Until(() => main._paramList[88] == "4"), "capture did not finish");
+                Assert.True(Until(() => Get<Button>(graph, "GraphButton").Enabled));
+                Assert.Empty(Messages);
+                DateTime since = DateTime.Now.AddSeconds(-1);
+                Call(graph, "GraphButton_Click", null, null);     // a fresh window: no realtime poll ran before
+                Assert.Empty(Messages);
+                Series a = Series(graph, "_seriesA"), b = Series(graph, "_seriesB"), c = Series(graph, "_seriesC"), d = Series(graph, "_seriesD");
+                foreach (Series s in new[] { a, b, c, d })
+                {
+                    Assert.Equal(501, s.Points.Count);
+                }
+                // still, then the jog at 20 % of #62 = 300 rpm: 60 rpm of 131072 pulses = 131 pulses/ms command and encoder speed
+                Assert.Equal(0, b.Points[0].YValues[0]);
+                Assert.Equal(0, c.Points[0].YValues[0]);
+                Assert.Equal(131, b.Points[500].YValues[0]);
+                Assert.Equal(131, c.Points[500].YValues[0]);
+                Assert.True(a.Points[500].YValues[0] > 0, "no position deviation");
+                Assert.True(d.Points[500].YValues[0] > d.Points[0].YValues[0], "no current");
+                Assert.Equal(2 * 500, a.Points[500].XValue, 6);
+                // the program scales the X axis to 1000 times the samples' span (GraphScale gets the interval * 1000);
+                // the range box brings the 501 samples into view
+                Assert.Equal(2 * 500 * 1000, Get<ChartArea>(graph, "_chartAreaA").AxisX.Maximum, 6);
+                Get<TextBox>(graph, "GraphRangeTextBoxA2").Text = "1000";
+                Assert.Equal(1000, Get<ChartArea>(graph, "_chartAreaB").AxisX.Maximum);
+                Screenshot(graph, "TalteVik-graph-batch.png");
+                // and saved: header and 501 rows
+                string saved = Assert.Single(NewFiles("s", since));
+                Assert.Equal(502, File.ReadAllLines(saved).Length);
+                Finish(main);
+            });
+        }
+    }
+}
