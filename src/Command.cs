@@ -159,6 +159,8 @@ namespace TalteVik
         private void CommandDataGridView_Click(System.Object sender, System.EventArgs e)
         {
             this.BringToFront();
+            // Mono raises CellClick before it selects the clicked row; Click comes after it.
+            CommandDataGridView_CellClick(null, null);
         }
 
         private void CommandNameLabel_Click(System.Object sender, System.EventArgs e)
