@@ -344,9 +344,9 @@ namespace TalteVik
             int samplingTime = 0;
             long absoluteA = 0;
             long absoluteB = 0;
-            // "実行" means no run is active. The timer overwrites this text on every tick, so this
-            // branch follows the drive's state rather than the last click.
-            if (SamplingStartButton.Text == "実行")
+            // "実行" or "Start" means no run is active. The timer overwrites this text on every tick,
+            // so this branch follows the drive's state rather than the last click.
+            if ((SamplingStartButton.Text == "実行") || (SamplingStartButton.Text == "Start"))
             {
                 // パラメータが未設定の時は警告を表示して、スタートしない
                 if (!int.TryParse(ActionRangeATextBox.Text, out targetPositionA) ||
@@ -780,10 +780,12 @@ namespace TalteVik
             catch { ;}
 
             // The button text follows the drive's continuous-move state on every tick. A change
-            // from "停止" to "実行" happens once per run end, and that is when the CSV is written.
+            // from "停止" to "実行" ("Stop" to "Start" in English) happens once per run end, and that
+            // is when the CSV is written.
             _prevSamplingStartButton = SamplingStartButton.Text;
             SamplingStartButton.Text = _mainForm.getContinueMoveStatus();
-            if (_prevSamplingStartButton == "停止" && SamplingStartButton.Text == "実行")
+            if ((_prevSamplingStartButton == "停止" && SamplingStartButton.Text == "実行") ||
+                (_prevSamplingStartButton == "Stop" && SamplingStartButton.Text == "Start"))
             {
                 if (_csvUpdate)
                 {
