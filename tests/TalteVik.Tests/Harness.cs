@@ -27,7 +27,7 @@ namespace TalteVik.Tests
         public static readonly List<string> Messages = new List<string>();
         /// <summary>Answers for the next message boxes (button text); OK / Yes when empty.</summary>
         public static readonly Queue<string> Answers = new Queue<string>();
-        /// <summary>File names for the next file dialogs.</summary>
+        /// <summary>File names for the next file dialogs; Cancel when empty.</summary>
         public static readonly Queue<string> Files = new Queue<string>();
 
         public static string Port => Environment.GetEnvironmentVariable("STANDIN_PORT") ?? "/dev/ttyUSB0";
@@ -172,7 +172,10 @@ namespace TalteVik.Tests
 
         static void AnswerDialogs()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            List<Form> forms = Application.OpenForms.Cast<Form>().ToList();
+            // A file dialog waits while a message box of its own ("... already exists") is open.
+            bool box = forms.Any(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm");
+            foreach (Form form in forms)
             {
                 string type = form.GetType().FullName;
                 if (type == "System.Windows.Forms.MessageBox+MessageBoxForm" && form.Visible)
@@ -182,9 +185,9 @@ namespace TalteVik.Tests
                     Button[] buttons = Get<Button[]>(form, "buttons").Where(b => b != null).ToArray();
                     (buttons.FirstOrDefault(b => b.Text == answer) ?? buttons[0]).PerformClick();
                 }
-                else if (type == "System.Windows.Forms.CommonDialog+DialogForm" && form.Visible && Files.Count > 0)
+                else if (type == "System.Windows.Forms.CommonDialog+DialogForm" && form.Visible && !box)
                 {
-                    AnswerFile(form, Files.Dequeue());
+                    AnswerFile(form, Files.Count > 0 ? Files.Dequeue() : null);
                 }
             }
         }
@@ -192,9 +195,15 @@ namespace TalteVik.Tests
         static void AnswerFile(Form form, string path)
         {
             FileDialog dialog = (FileDialog)form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
+            if (path == null)
+            {
+                Get<Button>(dialog, "cancelButton").PerformClick();
+                return;
+            }
             ComboBox name = Get<ComboBox>(dialog, "fileNameComboBox");
             name.Text = path;
-            Get<Button>(dialog, "openSaveButton").PerformClick();
+            // Clicked after this tick, since ticks do not nest: a later tick answers a message box the dialog then shows.
+            form.BeginInvoke(new Action(Get<Button>(dialog, "openSaveButton").PerformClick));
         }
     }
 }
