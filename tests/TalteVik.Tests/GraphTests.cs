@@ -27,7 +27,6 @@ namespace TalteVik.Tests
         /// <summary>Servo on and a jog at 20 % speed, so that the drive's samples change.</summary>
         static void Jog(MainForm main, bool servoOn = true)
         {
-            Settle(main);
             if (servoOn)
             {
                 Assert.Equal(".\r", main.commandTeraTerm("$O", 1, false));
@@ -72,10 +71,6 @@ namespace TalteVik.Tests
             Directory.GetFiles(Directory.GetCurrentDirectory()).Concat(Directory.Exists(GraphDir) ? Directory.GetFiles(GraphDir) : new string[0])
                 .Where(f => (f.Contains(GraphDir + "\\" + prefix) || Path.GetFileName(f).StartsWith(prefix)) && File.GetLastWriteTime(f) >= since)
                 .ToArray();
-
-        /// <summary>Waits until the connection's first polls are over, so that the test's own commands get their replies.</summary>
-        static void Settle(MainForm main) =>
-            Assert.True(Until(() => main.ConnectionChecker.BackColor == Color.LightGreen), "no poll");
 
         /// <summary>Reads a parameter from the drive as the terminal does (the background poll paused).</summary>
         static string Read(MainForm main, int number) => main.commandTeraTerm(number.ToString(), 1, false).TrimEnd('\r');
@@ -157,7 +152,6 @@ namespace TalteVik.Tests
             {
                 MainForm main = Connected(firmware);
                 Graph graph = OpenGraph(main);
-                Settle(main);
                 bool old = main._firmNo < 300;
                 Get<TextBox>(graph, "Param121TextBox").Text = "5";
                 if (old)
@@ -252,7 +246,6 @@ namespace TalteVik.Tests
                 Graph graph = OpenGraph(main);
                 TabControl tabs = Get<TabControl>(graph, "GraphTabControl");
                 Assert.Contains(Get<TabPage>(graph, "BatchGraphTabPage"), tabs.TabPages.Cast<TabPage>());
-                Settle(main);
                 Assert.Equal(".\r", main.commandTeraTerm("$O", 1, false));
                 Button capture = Get<Button>(graph, "CaptureButton");
                 Get<TextBox>(graph, "Param121TextBox").Text = "2";

@@ -122,6 +122,8 @@ namespace TalteVik.Tests
             ports.SelectedItem = Port;
             dialog.ConnectButton_Click(null, null);
             Assert.True(Until(() => Get<bool>(main, "Connecting"), 60000), "not connected: " + string.Join(" | ", Messages));
+            // as a user would: once the status poll has answered (the indicator turns green)
+            Assert.True(Until(() => main.ConnectionChecker.BackColor == System.Drawing.Color.LightGreen));
         }
 
         public static void Close(Form form)

@@ -76,7 +76,6 @@ namespace TalteVik.Tests
                 Click(main, "comToolStripMenuItem");
                 Connect(main);
                 Assert.Equal("COM ： " + Port.Substring(3), Get<Label>(main, "ComNoLabel").Text);
-                Assert.True(Until(() => main.ConnectionChecker.BackColor == Color.LightGreen));
 
                 // The port's state right after MainForm_FormClosed: a poll pass still running may open it again
                 // (its lost-link retry) before it ends; on exit the process then releases it.

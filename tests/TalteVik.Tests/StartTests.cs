@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 using static TalteVik.Tests.Harness;
@@ -31,7 +30,6 @@ namespace TalteVik.Tests
                 Assert.Equal("BaudRate ： 38400", Get<Label>(main, "BaudRateLabel").Text);
                 Assert.Equal("10", main._paramList[17]);
                 Assert.True(Get<ToolStripMenuItem>(main, "paramToolStripMenuItem").Enabled);
-                Assert.True(Until(() => main.ConnectionChecker.BackColor == Color.LightGreen));
                 Close(main);
             });
         }
