@@ -70,11 +70,11 @@ namespace TalteVik.Tests
             if (error != null) throw new Exception(error.Message, error);
         }
 
-        /// <summary>(Re)starts the drive stand-in at a firmware version ("" = its default) when it runs another.</summary>
+        /// <summary>(Re)starts the drive stand-in at a firmware version ("" = its default) when it runs another; "stop" stops it.</summary>
         public static void Drive(string firmware = "", bool restart = false)
         {
             if (firmware == _firmware && !restart) return;
-            string args = Path.Combine(Root, "stubs", "drive", "start.sh") + (firmware == "" ? "" : " --firmware " + firmware);
+            string args = Path.Combine(Root, "stubs", "drive", "start.sh") + (firmware == "" ? "" : firmware == "stop" ? " stop" : " --firmware " + firmware);
             Process p = Process.Start(new ProcessStartInfo("sh", args) { UseShellExecute = false, RedirectStandardOutput = true });
             p.StandardOutput.ReadToEnd();
             p.WaitForExit();

@@ -33,5 +33,30 @@ namespace TalteVik.Tests
                 Close(main);
             });
         }
+
+        [Fact]
+        public void APortThatCannotBeOpenedGivesTheErrorAndTheDialogAgain()
+        {
+            Ui(() =>
+            {
+                MainForm main = Start();
+                Connection dialog = Get<Connection>(main, "_connect");
+                Get<ComboBox>(dialog, "ComComboBox").SelectedItem = Port;
+                Drive("stop");
+                int seen = Messages.Count;
+                try
+                {
+                    dialog.ConnectButton_Click(null, null);
+                    Assert.Equal(seen + 1, Messages.Count);
+                    Assert.NotSame(dialog, Get<Connection>(main, "_connect"));
+                    Assert.True(Get<Connection>(main, "_connect").Visible);
+                }
+                finally
+                {
+                    Close(main);
+                    Drive("");
+                }
+            });
+        }
     }
 }
