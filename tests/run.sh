@@ -3,14 +3,12 @@
 set -e
 cd "$(dirname "$0")/.."
 dotnet build tests/TalteVik.Tests/TalteVik.Tests.csproj -v q -nologo
-eval "$(sh stubs/drive/start.sh)"
-mkdir -p tests/bin/work
-cd tests/bin/work
+standin=$(sh stubs/drive/start.sh)
+eval "$standin"
 set +e
 STANDIN_PORT=$STANDIN_PORT xvfb-run -a env LD_PRELOAD="$STANDIN_PRELOAD" \
 	mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
-	../../TalteVik.Tests/bin/Debug/net48/TalteVik.Tests.dll -noshadow "$@"
+	tests/TalteVik.Tests/bin/Debug/net48/TalteVik.Tests.dll -noshadow -noappdomain "$@"
 status=$?
-cd ../../..
 sh stubs/drive/start.sh stop
 exit $status
