@@ -106,10 +106,10 @@ namespace TalteVik.Tests
             return main;
         }
 
-        /// <summary>Starts the main window and connects it to the drive stand-in through the Connection dialog.</summary>
+        /// <summary>Starts the main window and connects it through the Connection dialog to a drive stand-in started afresh.</summary>
         public static MainForm Connected(string firmware = "")
         {
-            Drive(firmware);
+            Drive(firmware, restart: true);
             MainForm main = Start();
             Connect(main);
             return main;

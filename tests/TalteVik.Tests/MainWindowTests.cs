@@ -181,7 +181,6 @@ namespace TalteVik.Tests
         {
             Ui(() =>
             {
-                Drive(restart: true);
                 MainForm main = Connected();
                 Click(main, "controlToolStripMenuItem");
                 TextBox speed = Get<TextBox>(Get<Control>(main, "_control"), "PercentSpeedTextBox");
@@ -208,7 +207,6 @@ namespace TalteVik.Tests
                     Keyboard.Release(speed, "Shift_L");
                     Keyboard.Release(speed, "Control_L");
                     Close(main);
-                    Drive(restart: true);
                 }
             });
         }

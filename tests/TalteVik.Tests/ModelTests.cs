@@ -14,7 +14,6 @@ namespace TalteVik.Tests
         {
             Ui(() =>
             {
-                Drive("", restart: true);
                 Messages.Clear();
                 MainForm main = Connected();
                 Call(main, "MotorLabel_DoubleClick", null, EventArgs.Empty);
@@ -44,11 +43,11 @@ namespace TalteVik.Tests
                 Assert.Equal(5, Messages.Count);
                 Close(main);
 
-                main = Connected();
-                Assert.Equal(new[] { "13", "16" }, new[] { 1, 6 }.Select(n => Call(main, "CommandParamLoad", n).ToString()));
+                main = Start();
+                Connect(main);
+                Assert.Equal(new[] { "13", "16" }, new[] { 1, 6 }.Select(n => main.commandTeraTerm(n.ToString(), 13, true).Trim()));
                 Assert.Equal("Motor ： MDH-3012-17B", Get<Label>(main, "MotorLabel").Text);
                 Close(main);
-                Drive("", restart: true);
             });
         }
 

@@ -11,12 +11,10 @@ namespace TalteVik.Tests
 {
     /// <summary>
     /// The parameter jobs (issue 13): the Parameter window, its editor panels, the save report and
-    /// the parameter files of the File menu. Each test starts the stand-in afresh and leaves it fresh.
+    /// the parameter files of the File menu. Each test starts the stand-in afresh.
     /// </summary>
-    public class ParameterTests : IDisposable
+    public class ParameterTests
     {
-        public void Dispose() => Drive("", restart: true);
-
         static MainForm Fresh(string firmware = "")
         {
             Drive(firmware, restart: true);

@@ -89,7 +89,6 @@ namespace TalteVik.Tests
                 Assert.True(Until(() => !Get<bool>(form, "_startTrg"), 60000), "at step " + Get<int>(form, "_testStep"));
                 Call(form, "csvButton_Click", null, null);
             });
-            Drive(restart: true);
             string[] lines = File.ReadAllLines(file);
             Assert.Single(lines);
             Assert.Matches(@"^0,0,[0-9.E+-]+,[0-9.E+-]+,[0-9.E+-]+,(OK|NG)$", lines[0]);
@@ -127,7 +126,6 @@ namespace TalteVik.Tests
                 Assert.EndsWith("2 ( 7 " + (main._languageSelect == 0 ? "回転" : "turn") + " )", main.getEnduranceTestNowContinueStatus());
                 Assert.True(Until(() => Get<Label>(form, "EnduranceNowContinueLabel").Text == main.getEnduranceTestNowContinueStatus()));
             });
-            Drive(restart: true);
         }
 
         [Fact]
@@ -160,7 +158,6 @@ namespace TalteVik.Tests
                 Assert.True(main.getContinueModeStatus());
                 Assert.True(Until(() => Directory.GetFiles(".", "*_RecordData.csv").Length > before.Length, 30000), "no CSV");
             });
-            Drive(restart: true);
             string csv = Directory.GetFiles(".", "*_RecordData.csv").Except(before).Single();
             string text = File.ReadAllText(csv, System.Text.Encoding.GetEncoding("shift_jis"));
             Assert.StartsWith("Conditions,", text);
@@ -198,7 +195,6 @@ namespace TalteVik.Tests
                 Call(mabs, "B_ParamSave_Click", null, null);
                 Assert.Equal(new[] { ": 保存完了" }, MessagesSince(shown));
             });
-            Drive(restart: true);
         }
 
         [Fact]

@@ -9,12 +9,6 @@ namespace TalteVik.Tests
     /// <summary>The Status, Control, Command and Alarm windows against the drive stand-in (firmware 3.03.01).</summary>
     public class WindowTests
     {
-        static MainForm Fresh()
-        {
-            Drive(restart: true);
-            return Connected();
-        }
-
         static string Text(object form, string name) => Get<System.Windows.Forms.Control>(form, name).Text;
         static string Lamp(object form, string name) => Get<System.Windows.Forms.Control>(form, name).BackColor.Name;
 
@@ -26,7 +20,7 @@ namespace TalteVik.Tests
         {
             Ui(() =>
             {
-                MainForm main = Fresh();
+                MainForm main = Connected();
                 Click(main, "statusToolStripMenuItem");
                 Status status = Get<Status>(main, "_status");
                 Button sub = Get<Button>(status, "SubDisplayButton");
@@ -77,7 +71,7 @@ namespace TalteVik.Tests
         {
             Ui(() =>
             {
-                MainForm main = Fresh();
+                MainForm main = Connected();
                 Click(main, "controlToolStripMenuItem");
                 Control control = Get<Control>(main, "_control");
                 Button servo = Get<Button>(control, "ServoButton");
@@ -141,7 +135,7 @@ namespace TalteVik.Tests
         {
             Ui(() =>
             {
-                MainForm main = Fresh();
+                MainForm main = Connected();
                 Click(main, "commandToolStripMenuItem");
                 Command command = Get<Command>(main, "_cmd");
                 TextBox box = Get<TextBox>(command, "CommandTextBox");
@@ -191,7 +185,7 @@ namespace TalteVik.Tests
         {
             Ui(() =>
             {
-                MainForm main = Fresh();
+                MainForm main = Connected();
                 Assert.Null(Window<Alarm>());
                 main.controlServo();
                 Assert.True(Until(() => Get<bool>(main, "_servoOn"), 3000));
