@@ -25,8 +25,6 @@ namespace TalteVik.Tests
 
         /// <summary>Message boxes seen (caption + ": " + text), in order.</summary>
         public static readonly List<string> Messages = new List<string>();
-        /// <summary>Answers for the next message boxes (button text); OK / Yes when empty.</summary>
-        public static readonly Queue<string> Answers = new Queue<string>();
         /// <summary>File names for the next file dialogs; Cancel when empty.</summary>
         public static readonly Queue<string> Files = new Queue<string>();
 
@@ -183,9 +181,8 @@ namespace TalteVik.Tests
                 if (type == "System.Windows.Forms.MessageBox+MessageBoxForm" && form.Visible)
                 {
                     lock (Messages) Messages.Add(form.Text + ": " + Get<string>(form, "msgbox_text"));
-                    string answer = Answers.Count > 0 ? Answers.Dequeue() : null;
                     Button[] buttons = Get<Button[]>(form, "buttons").Where(b => b != null).ToArray();
-                    (buttons.FirstOrDefault(b => b.Text == answer) ?? buttons[0]).PerformClick();
+                    buttons[0].PerformClick();    // OK / Yes
                 }
                 else if (type == "System.Windows.Forms.CommonDialog+DialogForm" && form.Visible && !box)
                 {
