@@ -299,6 +299,7 @@ namespace TalteVik
 				// not polling during the switch.
 				if (backgroundWorker.IsBusy)
 				{
+					bgWorkerCancel();
 					backgroundWorker.CancelAsync();
 					Connecting = false;
 				}
@@ -701,6 +702,7 @@ namespace TalteVik
 			SerialDelayTime();
 			if (backgroundWorker.IsBusy)
 			{
+				bgWorkerCancel();
 				backgroundWorker.CancelAsync();
 				Connecting = false;
 			}

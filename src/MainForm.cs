@@ -1063,6 +1063,7 @@ namespace TalteVik
 		/// </summary>
 		private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
 		{
+			bgWorkerCancel();
 			backgroundWorker.CancelAsync();
 
 			timer.Enabled = false;

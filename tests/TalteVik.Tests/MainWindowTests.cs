@@ -68,23 +68,25 @@ namespace TalteVik.Tests
                 Assert.True(Enabled(main, "paramToolStripMenuItem") && Enabled(main, "controlToolStripMenuItem"));
                 Assert.True(Get<bool>(main, "Connecting"));
 
-                // Offline disconnects, Connect connects again.
+                // Offline disconnects and lets go of the port: the drive hears nothing after $G*. Connect connects again.
                 Click(main, "comToolStripMenuItem");
+                int lines = File.ReadAllLines(DriveLog).Length;
                 Call(Get<Connection>(main, "_connect"), "OfflineButton_Click", null, null);
+                Wait(2000);
+                Assert.Equal(new[] { "drive.py: $G* -> '.'" }, File.ReadAllLines(DriveLog).Skip(lines));
+                Assert.False(port.IsOpen);
                 Assert.Equal(Color.LightBlue, main.ConnectionChecker.BackColor);
                 Assert.Equal("COM ： -", Get<Label>(main, "ComNoLabel").Text);
                 Click(main, "comToolStripMenuItem");
                 Connect(main);
                 Assert.Equal("COM ： " + Port.Substring(3), Get<Label>(main, "ComNoLabel").Text);
 
-                // The port's state right after MainForm_FormClosed: a poll pass still running may open it again
-                // (its lost-link retry) before it ends; on exit the process then releases it.
-                bool openAfterClose = true;
-                main.FormClosed += (s, e) => openAfterClose = port.IsOpen;
-                int lines = File.ReadAllLines(DriveLog).Length;
+                // Closing the window closes the port for good.
+                lines = File.ReadAllLines(DriveLog).Length;
                 Close(main);
-                Assert.False(openAfterClose);
-                Assert.Contains("drive.py: $G* -> '.'", File.ReadAllLines(DriveLog).Skip(lines));
+                Wait(2000);
+                Assert.False(port.IsOpen);
+                Assert.Equal(new[] { "drive.py: $G* -> '.'" }, File.ReadAllLines(DriveLog).Skip(lines));
             });
         }
 
