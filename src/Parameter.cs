@@ -64,6 +64,7 @@ namespace TalteVik
             this.MaximumSize = new Size(this.Size.Width, this.Size.Height);
 
             ParamDataGridView.DefaultCellStyle.Font = new Font("MS UI Gothic", 12);
+            ParamDataGridView.RowTemplate.Height = 26;    // rows that fit the 12 pt font; Mono draws no text that does not fit
             ParamDataGridView.Rows.Clear();
             ParamDataGridView.MultiSelect = false;
             foreach (DataGridViewColumn c in ParamDataGridView.Columns)

@@ -368,13 +368,14 @@ namespace TalteVik
                 // ----- default -----
                 default:
                     // No texts exist for these numbers; only the DefList.ParamContents name is shown.
+                    // Nor interface bits: all four (USB, DIO, SPI, EtherCAT) keep the row under every filter.
                     if (Enum.IsDefined(typeof(DefList.ParamContents), (uint)_no))
                     {
                         paramInf[0] = ((DefList.ParamContents)_no).ToString();
                         paramInf[1] = "";
                         paramInf[2] = "";
                         paramInf[3] = "";
-                        paramInf[4] = "";
+                        paramInf[4] = "15";
                         _paramBackColor = Color.White;
                     }
                     else

@@ -283,6 +283,7 @@ namespace TalteVik.Tests
                 spec.SelectedIndex = 2;                                       // digital IO: support bit 2
                 rows = VisibleRows(grid);
                 Assert.Contains("309", rows);
+                Assert.Contains("103", rows);                                 // named, bits unknown: every interface
                 Assert.All(rows, r => Assert.NotEqual(0, int.Parse(grid.Rows[int.Parse(r)].Cells[7].Value.ToString()) & 2));
 
                 spec.SelectedIndex = 0;
