@@ -1014,6 +1014,9 @@ namespace TalteVik
                             while (sr.Peek() > -1)
                             {
                                 progspl = sr.ReadLine().Split(',');
+                                // A "#" command may hold commas ($i1,1): its fields are joined back, as AutoLoadProgramItem does.
+                                if (progspl[1] == "#" && progspl.Length > 5)
+                                    progspl = new[] { progspl[0], progspl[1], string.Join(",", progspl, 2, progspl.Length - 4), progspl[progspl.Length - 2], progspl[progspl.Length - 1] };
                                 if (progspl[1] == "A" || progspl[1] == "I" || progspl[1] == "#")
                                 {
                                     _progList[0].Add(progspl[0]);

@@ -263,23 +263,26 @@ namespace TalteVik.Tests
                     Step(prog, 0, "A", "1500", "50");
                     Step(prog, 1, "I", "-700", "25", "Time");
                     Step(prog, 2, "#", "$H", null);
-                    Settings(prog, "1", "3", "7", "250", true, false);
+                    Step(prog, 3, "#", "$i1,1", null);                // a command holding a comma: set input 1
+                    Settings(prog, "4", "4", "1", "250", false, false);
 
                     Files.Enqueue(file);
                     Click(main, "saveProgToolStripMenuItem");
                     Assert.True(File.Exists(file), "not saved: " + string.Join(" | ", Messages));
                     string[] lines = File.ReadAllLines(file);
-                    Assert.Equal("1,3,7,250,True,%", lines[0]);
+                    Assert.Equal("4,4,1,250,False,%", lines[0]);
                     Assert.Equal(201, lines.Length);
                     Assert.Equal("1,A,1500,50,Inpos", lines[1]);
                     Assert.Equal("2,I,-700,25,Time", lines[2]);
                     Assert.Equal("3,#,$H,///,Inpos", lines[3]);
+                    Assert.Equal("4,#,$i1,1,///,Inpos", lines[4]);
 
                     // change everything, then load the file back
                     Step(prog, 0, "I", "1", "1", "Time");
                     Step(prog, 1, "A", "2", "2");
                     Edit(Grid(prog), 1, 2, "A");
-                    Settings(prog, "2", "2", "1", "100", false, true);
+                    Step(prog, 3, "A", "3", "3");
+                    Settings(prog, "2", "2", "7", "100", true, true);
 
                     Files.Enqueue(file);
                     Click(main, "loadProgToolStripMenuItem");
@@ -287,13 +290,21 @@ namespace TalteVik.Tests
                     Assert.Equal(new[] { "A", "1500", "50", "Inpos" }, Row(grid, 0));
                     Assert.Equal(new[] { "I", "-700", "25", "Time" }, Row(grid, 1));
                     Assert.Equal(new[] { "#", "$H", "///", "Inpos" }, Row(grid, 2));
+                    Assert.Equal(new[] { "#", "$i1,1", "///", "Inpos" }, Row(grid, 3));
                     Assert.Equal(new[] { "I", "-700", "25", "Time" }, Row(main, 1));
-                    Assert.Equal("1", Get<TextBox>(prog, "StartNumberTextBox").Text);
-                    Assert.Equal("3", Get<TextBox>(prog, "EndNumberTextBox").Text);
-                    Assert.Equal("7", Get<TextBox>(prog, "ReplayTextBox").Text);
+                    Assert.Equal("4", Get<TextBox>(prog, "StartNumberTextBox").Text);
+                    Assert.Equal("4", Get<TextBox>(prog, "EndNumberTextBox").Text);
+                    Assert.Equal("1", Get<TextBox>(prog, "ReplayTextBox").Text);
                     Assert.Equal("250", Get<TextBox>(prog, "IntervalTextBox").Text);
-                    Assert.True(Get<CheckBox>(prog, "ReplayCheckBox").Checked);
+                    Assert.False(Get<CheckBox>(prog, "ReplayCheckBox").Checked);
                     Assert.True(Get<RadioButton>(prog, "SpeedUnitRadioButtonB").Checked);
+
+                    // the loaded step runs its whole command: the drive sets input 1
+                    ServoOn(prog);
+                    Button(prog, "ContinueMoveStartButton").PerformClick();
+                    Assert.True(Until(() => Running(prog), 5000));
+                    Assert.True(Until(() => Idle(prog), 10000), "the run did not end: " + StepShown(prog));
+                    Assert.Equal("1\r", main.commandTeraTerm("$i", 1, false));
                     Assert.Empty(Failures(seen));
                 }
                 finally { Close(main); File.Delete(file); }
