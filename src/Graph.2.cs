@@ -287,7 +287,7 @@ namespace TalteVik
 
             // Axis ranges depend on the min and max gathered above, so scaling must follow the
             // loop.
-            GraphScale(_interval);
+            GraphScale(_interval / 1000);    // the interval as the points above use it: X of sample 500 is the maximum
 
             // These capture the auto-scaled limits as the reset values before the reset handler
             // runs.

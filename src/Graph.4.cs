@@ -348,9 +348,10 @@ namespace TalteVik {
                         wSw.WriteLine(_chartAreaA.AxisX.Title + "," + _chartAreaA.AxisY.Title + "," + _chartAreaB.AxisY.Title +  "," + _chartAreaBY2 + "," + _chartAreaAY2);
                         for (int j = 0; j < Count; j++) {
                             // Time is j*Capture*50/1000. For example, Capture 2 at sample 10 gives
-                            // 1. graphList holds four values per sample. dataText is written in
-                            // reverse order, index 3 down to 0.
-                            wSw.WriteLine((j * Capture * 50.0 / 1000.0).ToString() + "," + graphList[j*4+0] + "," + graphList[j*4+1] + "," + graphList[j*4+2] + "," + graphList[j*4+3] + "," + dataText[j*4+3] + "," + dataText[j*4+2] + "," + dataText[j*4+1] + "," + dataText[j*4]);
+                            // 1. graphList holds four values per sample. dataText starts with the drive's
+                            // "." to 120=8, as the drawing reads it: its sample is written in reverse order,
+                            // index 4 down to 1.
+                            wSw.WriteLine((j * Capture * 50.0 / 1000.0).ToString() + "," + graphList[j*4+0] + "," + graphList[j*4+1] + "," + graphList[j*4+2] + "," + graphList[j*4+3] + "," + dataText[j*4+4] + "," + dataText[j*4+3] + "," + dataText[j*4+2] + "," + dataText[j*4+1]);
                         }
                     }catch {
                     }
@@ -395,9 +396,9 @@ namespace TalteVik {
                 }
             }
 
-            // Opens the folder in Explorer only when a file was actually created.
+            // Opens the folder in Explorer only when a file was actually created; a folder that cannot be shown is passed over.
             if (checkWrite) {
-                System.Diagnostics.Process.Start("C:\\RALREVAN\\Graph");
+                try { System.Diagnostics.Process.Start("C:\\RALREVAN\\Graph"); } catch { }
             }
         }
         private void GraphDataLoadButton_Click(object sender, EventArgs e) {

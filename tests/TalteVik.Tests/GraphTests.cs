@@ -210,8 +210,8 @@ namespace TalteVik.Tests
 
                 DateTime since = DateTime.Now.AddSeconds(-1);
                 Messages.Clear();
-                try { Call(graph, "GraphDataOutputButton_Click", null, null); }
-                catch (System.ComponentModel.Win32Exception) { }   // no file browser to show the folder here
+                Call(graph, "GraphDataOutputButton_Click", null, null);    // no file browser shows the folder here: the program stays
+                Assert.False(graph.IsDisposed || main.IsDisposed);
                 string csv = Assert.Single(NewFiles("o", since));
                 string[] lines = File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis"));
                 Assert.Equal("時間　msec,指令位置　pls,位置偏差　pls,指令速度　rpm,現在位置　pls", lines[0]);
@@ -276,22 +276,26 @@ namespace TalteVik.Tests
                     Assert.Equal(501, s.Points.Count);
                 }
                 // still, then the jog at 20 % of #62 = 300 rpm: 60 rpm of 131072 pulses = 131 pulses/ms command and encoder speed
-                Assert.Equal(0, b.Points[0].YValues[0]);
-                Assert.Equal(0, c.Points[0].YValues[0]);
+                // the drive's first sample: no deviation or speed, the holding current on D
+                Assert.Equal(new double[] { 0, 0, 0 }, new[] { a, b, c }.Select(s => s.Points[0].YValues[0]));
+                Assert.True(d.Points[0].YValues[0] > 0, "no holding current on D");
                 Assert.Equal(131, b.Points[500].YValues[0]);
                 Assert.Equal(131, c.Points[500].YValues[0]);
                 Assert.True(a.Points[500].YValues[0] > 0, "no position deviation");
                 Assert.True(d.Points[500].YValues[0] > d.Points[0].YValues[0], "no current");
                 Assert.Equal(2 * 500, a.Points[500].XValue, 6);
-                // the program scales the X axis to 1000 times the samples' span (GraphScale gets the interval * 1000);
-                // the range box brings the 501 samples into view
-                Assert.Equal(2 * 500 * 1000, Get<ChartArea>(graph, "_chartAreaA").AxisX.Maximum, 6);
-                Get<TextBox>(graph, "GraphRangeTextBoxA2").Text = "1000";
-                Assert.Equal(1000, Get<ChartArea>(graph, "_chartAreaB").AxisX.Maximum);
+                // the X axes span the samples
+                Assert.Equal(a.Points[500].XValue, Get<ChartArea>(graph, "_chartAreaA").AxisX.Maximum, 6);
+                Assert.Equal(a.Points[500].XValue, Get<ChartArea>(graph, "_chartAreaB").AxisX.Maximum, 6);
                 Screenshot(graph, "TalteVik-graph-batch.png");
-                // and saved: header and 501 rows
-                string saved = Assert.Single(NewFiles("s", since));
-                Assert.Equal(502, File.ReadAllLines(saved).Length);
+                // and saved: header and 501 rows, each with the drawn values and the dump's own fields (D, C, B, A)
+                string[] saved = File.ReadAllLines(Assert.Single(NewFiles("s", since)));
+                Assert.Equal(502, saved.Length);
+                foreach (int j in new[] { 0, 1, 2, 500 })
+                {
+                    string[] f = saved[j + 1].Split(',');
+                    Assert.Equal(new[] { f[8], f[7], f[6], f[5] }, new[] { a, b, c, d }.Select(s => s.Points[j].YValues[0].ToString()));
+                }
                 Finish(main);
             });
         }
