@@ -556,9 +556,9 @@ namespace TalteVik
                         _recordList.Add("Conditions");
                         break;
                 }
-                _recordList.Add("Inpos：" + _paramList[20]);
+                _recordList.Add("Inpos：" + _paramList[_firmNo < 300 ? 20 : 103]);
                 _recordList.Add("Interval：" + interval.ToString());
-                _recordList.Add("Velocity：" + _paramList[62]);
+                _recordList.Add("Velocity：" + _paramList[_firmNo < 300 ? 62 : 106]);
                 _recordList.Add("");
 
                 // In in-position mode the header has five named columns. Otherwise only time and

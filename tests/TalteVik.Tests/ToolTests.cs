@@ -141,8 +141,10 @@ namespace TalteVik.Tests
                 Assert.NotNull(form);
 
                 int shown = MessageCount();
+                Get<TextBox>(form, "MotorInpositionTextBox").Text = "10";
                 Get<TextBox>(form, "MotorSpeedTextBox").Text = "200";
                 Call(form, "SamplingTransferButton_Click", null, null);
+                Assert.Equal("10", main._paramList[103]);
                 Assert.Equal("200", main._paramList[106]);
                 Call(form, "SamplingSaveButton_Click", null, null);
                 Assert.Equal("200", main._paramListRom[106]);
@@ -160,7 +162,7 @@ namespace TalteVik.Tests
             });
             string csv = Directory.GetFiles(".", "*_RecordData.csv").Except(before).Single();
             string text = File.ReadAllText(csv, System.Text.Encoding.GetEncoding("shift_jis"));
-            Assert.StartsWith("Conditions,", text);
+            Assert.StartsWith("Conditions,Inpos：10,Interval：0,Velocity：200,", text);   // as transferred to #103 and #106
             Assert.Contains(",No,Time-a,Posi-a：0,Time-b,Posi-b：32768,1,", text);   // 90° of 131072 pulses
             Assert.Contains(",end,", text);
         }
