@@ -57,6 +57,9 @@ namespace TalteVik
             {
                 _model = int.Parse(_mainForm._paramList[77]);
                 ParamResolution = int.Parse(_mainForm._paramList[34]) * 10000 + int.Parse(_mainForm._paramList[35]);
+                // These drives tune with the old panel (the MainForm polls for it run below 300), shown in the new one's place.
+                atRev1Panel.Location = atPanel.Location;
+                atPanel.Visible = false;
             }
             else
             {

@@ -31,6 +31,30 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void BelowFirmware300TheOldPanelRunsTheSpeedTuningAndShowsTheDrivesResult()
+        {
+            Ui(() =>
+            {
+                Drive("2.25", restart: true);
+                MainForm main = Start();
+                main.DLL_developer = true;      // the Tuning menu below 3.03 is developer-only: set behind the add-on check
+                Connect(main);
+                Tuning tuning = Open(main);
+                Panel old = Get<Panel>(tuning, "atRev1Panel"), now = Get<Panel>(tuning, "atPanel");
+                Assert.True(old.Visible);
+                Assert.False(now.Visible);
+                Assert.Equal(now.Location, old.Location);      // in view: the new panel's place
+
+                Call(tuning, "AutoTuningSpeedButton_Click", null, EventArgs.Empty);    // $O, $T, then $t until it stays
+                Assert.Equal("正常終了", Get<Label>(tuning, "autoTuningSpeedResultLabel").Text);
+                string[] result = main.commandTeraTerm("$t", 1, false).Split(',');
+                Assert.Equal(result[0], Get<TextBox>(tuning, "ResultSpeedTextBox").Text);
+                Assert.Equal(result[1], Get<TextBox>(tuning, "ResultTimeTextBox").Text);
+                Close(main);
+            });
+        }
+
+        [Fact]
         public void GainUpChangesTheBarsAndTransferAndSaveWriteTheGains()
         {
             Ui(() =>
