@@ -238,6 +238,39 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void Wt1800TabSearchesConnectsAndItsReadingsAreDrawnAsChannel1()
+        {
+            Ui(() =>
+            {
+                MainForm main = Connected();
+                Graph graph = OpenGraph(main);
+                TabPage tab = Get<TabPage>(graph, "WT1800TabPage");
+                Assert.DoesNotContain(tab, Get<TabControl>(graph, "GraphTabControl").TabPages.Cast<TabPage>());   // no add-on
+                Close(graph);
+                main.DLL_WT1800Linker = true;    // set behind the add-on check, which stubs/WT1800Linker never passes
+                graph = OpenGraph(main);
+                Assert.Contains(Get<TabPage>(graph, "WT1800TabPage"), Get<TabControl>(graph, "GraphTabControl").TabPages.Cast<TabPage>());
+
+                Call(graph, "WT1800SearchButton_Click", null, EventArgs.Empty);
+                Assert.NotEqual("", Get<TextBox>(graph, "WT1800SerialNoTextBox").Text);
+                Call(graph, "WT1800ConnectButton_Click", null, EventArgs.Empty);
+                Assert.Equal("1", Get<TextBox>(graph, "WT1800ConnectTextBox").Text);
+                Get<CheckBox>(graph, "WT1800CheckBox").Checked = true;
+
+                graph.CaptureRButton_Click(null, null);
+                Series a = Series(graph, "_seriesA");
+                Assert.True(Until(() => a.Points.Count > 30), "no realtime points");
+                Call(graph, "CaptureEndRButton_Click", null, null);
+                Assert.Equal("WT1800", Get<ChartArea>(graph, "_chartAreaA").AxisY.Title);
+                // channel 1 is the largest of the three phase currents (1.5 A peak): 0.75 to 1.5 A, changing,
+                // where the drive at rest sends a command position of 0
+                Assert.All(a.Points, p => Assert.InRange(p.YValues[0], 0.749, 1.5));
+                Assert.True(a.Points.Select(p => p.YValues[0]).Distinct().Count() > 1);
+                Finish(main);
+            });
+        }
+
+        [Fact]
         public void BatchCaptureStartsStopsAndItsDumpDrawsThe501Samples()
         {
             Ui(() =>
