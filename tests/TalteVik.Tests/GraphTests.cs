@@ -260,8 +260,14 @@ namespace TalteVik.Tests
                 graph.CaptureRButton_Click(null, null);
                 Series a = Series(graph, "_seriesA");
                 Assert.True(Until(() => a.Points.Count > 30), "no realtime points");
+                // chart A's two axes are aligned while both items are in pls; apart, the WT1800 axis follows its readings
+                Get<CheckBox>(graph, "GraphRangeUnificationCheckBoxA").Checked = false;
+                int count = a.Points.Count;
+                Assert.True(Until(() => a.Points.Count > count + 30));
                 Call(graph, "CaptureEndRButton_Click", null, null);
-                Assert.Equal("WT1800", Get<ChartArea>(graph, "_chartAreaA").AxisY.Title);
+                ChartArea area = Get<ChartArea>(graph, "_chartAreaA");
+                Assert.Equal("WT1800", area.AxisY.Title);
+                Assert.InRange(LastY(a), area.AxisY.Minimum, area.AxisY.Maximum);
                 // channel 1 is the largest of the three phase currents (1.5 A peak): 0.75 to 1.5 A, changing,
                 // where the drive at rest sends a command position of 0
                 Assert.All(a.Points, p => Assert.InRange(p.YValues[0], 0.749, 1.5));
