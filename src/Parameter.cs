@@ -65,6 +65,7 @@ namespace TalteVik
 
             ParamDataGridView.DefaultCellStyle.Font = new Font("MS UI Gothic", 12);
             ParamDataGridView.RowTemplate.Height = 26;    // rows that fit the 12 pt font; Mono draws no text that does not fit
+            CB_ParamControl.ItemHeight = CB_ParamModel.ItemHeight = 26;    // list items that fit their 12 pt font, as the rows
             ParamDataGridView.Rows.Clear();
             ParamDataGridView.MultiSelect = false;
             foreach (DataGridViewColumn c in ParamDataGridView.Columns)
