@@ -59,12 +59,13 @@ namespace TalteVik
                 if (e.KeyCode == Keys.Enter)
                 {
                     // Close raises FormClosed at once, so an exception from firmWrite_B on the
-                    // Enter path is swallowed by this catch.
+                    // Enter path reaches this catch and is passed on.
                     this.OkButton_Click(null, null);
                 }
             }
             catch
             {
+                throw;
             }
         }
 
