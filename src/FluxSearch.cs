@@ -122,9 +122,9 @@ namespace TalteVik {
 
                 // New arrays are made on every start so that the CW and CCW sums of the next run
                 // begin at zero.
-                _currentCW = new double[100];
-                _currentCCW = new double[100];
-                _currentDIFF = new double[100];
+                _currentCW = new double[10000];
+                _currentCCW = new double[10000];
+                _currentDIFF = new double[10000];
 
                 try {
                     _checkPole = int.Parse(this.chkPoleTextBox.Text);
