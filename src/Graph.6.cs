@@ -19,14 +19,13 @@ namespace TalteVik
             if (_mainForm._firmNo == 302 && (_mainForm._firmNoSub == 3 && _mainForm._firmNoSubChar[0] >= 'B' || _mainForm._firmNoSub >= 4) ||
                 _mainForm._firmNo >= 303)
             {
+                // Here the offset is taken before _realtimeX is computed, so on the first poll X
+                // is measured against time[0], as graphDataSet measures each point.
+                if (_realtimeStart) { _realtimeOffset = _mainForm._spGraphData.time[0]; }
                 if (_mainForm._spGraphData.setValue > 0)
                 {
                     _realtimeX = _mainForm._spGraphData.time[_mainForm._spGraphData.setValue - 1] - _realtimeOffset;
                 }
-                // Here the offset is taken after _realtimeX was computed, so on the first poll X
-                // still holds the raw time minus the old offset; graphDataSet then measures each
-                // point against time[0].
-                if (_realtimeStart) { _realtimeOffset = _mainForm._spGraphData.time[0]; }
             }
             //従来
             else
@@ -35,6 +34,7 @@ namespace TalteVik
                 _graphErrCheck = 0;
                 _drawGraphData = 1;
                 InputDataList = new string[_mainForm.getGraphLoop][];
+                _mainForm._spGraphData.setValue = 0;
 
                 try
                 {
@@ -125,15 +125,15 @@ namespace TalteVik
 
                     // Drops at most one old point per series each poll, and only once the second
                     // point has scrolled off the left edge, so the leftmost visible line segment
-                    // stays drawn. Points[1] assumes each series already holds at least two
+                    // stays drawn. Points[1] is read only when a series holds at least two
                     // points.
-                    if (_seriesA.Points[1].XValue < _chartAreaA.AxisX.Minimum)
+                    if (_seriesA.Points.Count >= 2 && _seriesA.Points[1].XValue < _chartAreaA.AxisX.Minimum)
                         _seriesA.Points.Remove(_seriesA.Points[0]);
-                    if (_seriesB.Points[1].XValue < _chartAreaB.AxisX.Minimum)
+                    if (_seriesB.Points.Count >= 2 && _seriesB.Points[1].XValue < _chartAreaB.AxisX.Minimum)
                         _seriesB.Points.Remove(_seriesB.Points[0]);
-                    if (_seriesC.Points[1].XValue < _chartAreaB.AxisX.Minimum)
+                    if (_seriesC.Points.Count >= 2 && _seriesC.Points[1].XValue < _chartAreaB.AxisX.Minimum)
                         _seriesC.Points.Remove(_seriesC.Points[0]);
-                    if (_seriesD.Points[1].XValue < _chartAreaA.AxisX.Minimum)
+                    if (_seriesD.Points.Count >= 2 && _seriesD.Points[1].XValue < _chartAreaA.AxisX.Minimum)
                         _seriesD.Points.Remove(_seriesD.Points[0]);
                 }
                 else
