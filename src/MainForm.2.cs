@@ -550,7 +550,7 @@ namespace TalteVik
 					}
 				}
 				//------
-				if ((_firmNo == SUPPORT_FIRMVER) && ((_firmNoSub == SUPPORT_FIRMVERSUB) && (SUPPORT_FIRMVERSUBTXT != '@') && (_firmNoSubChar[0] > SUPPORT_FIRMVERSUBTXT)) || (_firmNoSub >= SUPPORT_FIRMVERSUB + 1) || _firmNo >= SUPPORT_FIRMVER + 1)
+				if ((_firmNo == SUPPORT_FIRMVER) && (((_firmNoSub == SUPPORT_FIRMVERSUB) && (SUPPORT_FIRMVERSUBTXT != '@') && (_firmNoSubChar[0] > SUPPORT_FIRMVERSUBTXT)) || (_firmNoSub >= SUPPORT_FIRMVERSUB + 1)) || _firmNo >= SUPPORT_FIRMVER + 1)
 				{
 					DialogResult result = DialogResult.Cancel;
 					result = MessageBox.Show(_langTxt._mainForm[0], "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);

@@ -31,6 +31,12 @@ namespace TalteVik.Tests
                 Assert.Equal("10", main._paramList[17]);
                 Assert.True(Get<ToolStripMenuItem>(main, "paramToolStripMenuItem").Enabled);
                 Close(main);
+
+                // an older firmware with a later sub-version than the supported 3.03.01 gets no warning
+                lock (Messages) Messages.Clear();
+                main = Connected("3.02.05");
+                Assert.Empty(Messages);
+                Close(main);
             });
         }
 
