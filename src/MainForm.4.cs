@@ -691,8 +691,8 @@ namespace TalteVik
                 }
             }
 			
-			// The counter is cleared with the servo off. A failure of $F itself still returns
-			// "OK".
+			// The counter is cleared with the servo off. A failure of $F itself also returns the
+			// failure message.
 			if(_servoOn)
 			{
 				s = CommandSendReceive("$F",1,false);
@@ -710,6 +710,14 @@ namespace TalteVik
 							case 0: sResult="カウンタクリア失敗";break;
 							case 1: sResult="Counter clear failed";break;
 						}
+					}
+				}
+				else
+				{
+					switch(_languageSelect)
+					{
+						case 0: sResult="カウンタクリア失敗";break;
+						case 1: sResult="Counter clear failed";break;
 					}
 				}
 			}
@@ -1197,15 +1205,16 @@ namespace TalteVik
 			if(cmd == "$Q") ContinueMode = false;
 			
 			// For a write command of the form "n=value" that succeeds, the parameter number and
-			// value are parsed and cached. Non-digits in the value become "_", so the number is
-			// cut at the first delimiter. For example, "12=34,x" → paramno 12, resint 34.
+			// value are parsed and cached. Non-digits in the value, apart from a leading sign,
+			// become "_", so the number is cut at the first delimiter. For example, "12=34,x" →
+			// paramno 12, resint 34.
 			if(cmd.IndexOf("=")>0 && s==serialResult_ok)
 			{
 				try
 				{
 					Regex rep = new Regex("[^0-9]");//パラメータ番号を8bit10進数で取得する
 					int paramno = int.Parse(rep.Replace(cmd.Substring(0,cmd.IndexOf("=")),""));
-					string res = rep.Replace(cmd.Substring(cmd.IndexOf("=")+1),"_");
+					string res = new Regex("(?!^[-+])[^0-9]").Replace(cmd.Substring(cmd.IndexOf("=")+1),"_");
 					int resint = 0;
 					//デリミタ、又はチェックサム有りの場合に判定
 					try
