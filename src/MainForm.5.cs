@@ -96,14 +96,14 @@ namespace TalteVik
                             {
                                 strAry = strAll.Split(',');
                                 // For types other than "A", "I" and "#", the fields are stored as
-                                // step, command, data, type and Inpos. That order is not the same
-                                // as the save order.
+                                // step, type, command, data and Inpos, the same order as the save
+                                // order.
                                 if ((strAry[1] != "A") && (strAry[1] != "I") && (strAry[1] != "#"))
                                 {
                                     _progList[0].Add(strAry[0]);
-                                    _progList[2].Add(strAry[1]);
-                                    _progList[3].Add(strAry[2]);
-                                    _progList[1].Add(strAry[3]);
+                                    _progList[1].Add(strAry[1]);
+                                    _progList[2].Add(strAry[2]);
+                                    _progList[3].Add(strAry[3]);
                                     //Inposチェックリストに追加
                                     if (strAry[4] != "")
                                     {
@@ -882,7 +882,7 @@ namespace TalteVik
                     //サンプリング設定時に205以上は判定遅延
                     if (_firmNo >= 211)
                     {
-                        if (strUni == ".")
+                        if ((strUni == ".") && uartCmd.StartsWith("155="))
                         {
                             try
                             {
