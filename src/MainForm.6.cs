@@ -1131,9 +1131,9 @@ namespace TalteVik
 
 										if (_connectMFCmode)
 										{
-											// In MFC mode, the first two characters of the
-											// averaged value are dropped without padding.
-											_currentPositionLabel = recvResult.Substring(2); //MFC limit support
+											// In MFC mode, the averaged value is shown with the
+											// same zero padding as the block path.
+											_currentPositionLabel = (commandPosTmp >= 0) ? recvResult.PadLeft(10, '0') : "-" + recvResult.Replace("-", "").PadLeft(10, '0'); //MFC limit support
 										}
 										else if (recvResult != "" && recvResult.Length < 14)
 										{
@@ -1552,11 +1552,12 @@ namespace TalteVik
 													if (inposBool)
 													{
 														//乗り越え処理　ﾐﾘ秒が戻ってしまうから乗り越え処理を追加
+														int lastTime = ContinueNowTime;
 														ContinueNowTime = DateTime.Now.Second * 1000 + DateTime.Now.Millisecond;
 														// Counts one minute boundary when now is earlier
-														// than the reference. This only works if a pass
+														// than the previous reading. This only works if a pass
 														// happens at least once a minute.
-														if (ContinueNowTime < ContinueLastTime) //60秒を超えたタイミングがよくわからない 1分超えたタイミングぽ
+														if (ContinueNowTime < lastTime) //60秒を超えたタイミングがよくわからない 1分超えたタイミングぽ
 														{
 															ContinueMultiTime++;
 														}
@@ -1765,7 +1766,7 @@ namespace TalteVik
 														// While not in position, the reference keeps moving
 														// forward, so the interval counts from when the
 														// position settles.
-														ContinueLastTime = DateTime.Now.Second * 1000 + DateTime.Now.Millisecond;
+														ContinueLastTime = ContinueNowTime = DateTime.Now.Second * 1000 + DateTime.Now.Millisecond;
 														ContinueMultiTime = 0;
 													}
 												}
