@@ -292,6 +292,7 @@ namespace TalteVik
                             MessageBox.Show("Parameter data load failed" + Environment.NewLine + "(Please confirm the read data : #" + _errorRow.ToString() + ")", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
                         }
+                        bgWorkerBool = true;
                         return;
                     }
                 }
@@ -308,6 +309,7 @@ namespace TalteVik
                             MessageBox.Show("Parameter data load failed" + Environment.NewLine + "(Please confirm the read data : #" + _errorRow.ToString() + ")", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
                         }
+                        bgWorkerBool = true;
                         return;
                     }
                 }
@@ -446,6 +448,7 @@ namespace TalteVik
                             MessageBox.Show("Parameter data transfer failed", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
                     }
+                    bgWorkerBool = true;
                     return;
                 }
                 #endregion
@@ -704,8 +707,8 @@ namespace TalteVik
             }
             #endregion
 
-            // Background polling is allowed again on every exit except the early returns above,
-            // which leave it off.
+            // Background polling is allowed again on every exit; the early returns above also
+            // allow it before returning.
             bgWorkerBool = true;
         }
 

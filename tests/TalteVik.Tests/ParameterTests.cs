@@ -433,6 +433,7 @@ namespace TalteVik.Tests
 
                 LoadFile(main, file);
                 Assert.Equal(new[] { ": パラメータデータ 読込失敗" + Environment.NewLine + "(読込んだデータを確認して下さい : #-1)" }, Messages);
+                Assert.True(Get<bool>(main, "bgWorkerBool"), "the status poll stays stopped");
                 Assert.Equal(10, DriveRead(main, 103));
                 Assert.Equal("10", main._paramList[103]);
                 Assert.Equal("10", Value(param.ParamDataGridView, 103));
