@@ -314,6 +314,7 @@ namespace TalteVik
                         m = (int)c;
                     }
 
+                    c = '@';
                     try { c = _firmNoSubChar[1]; }
                     catch { }
                     if (c >= 'A')
@@ -532,10 +533,16 @@ namespace TalteVik
                 }
             }
 
-            // Ctrl and Shift must still be held at key-up, otherwise the release is ignored here.
+            // Ctrl and Shift must still be held at key-up, otherwise the release is ignored here,
+            // except for the key of a running jog, which always stops it.
             if (Connecting)
             {
-                if (((ModifierKeys & Keys.Shift) == Keys.Shift) && ((ModifierKeys & Keys.Control) == Keys.Control))
+                if ((KeysTrigger == 1 && e.KeyCode == Keys.Left) || (KeysTrigger == 2 && e.KeyCode == Keys.Right))
+                {
+                    KeysTrigger = 0;
+                    controlInstruction_j();
+                }
+                else if (((ModifierKeys & Keys.Shift) == Keys.Shift) && ((ModifierKeys & Keys.Control) == Keys.Control))
                 {
                     if (KeysTrigger == 1 && e.KeyCode == Keys.Left)//Ctrl+Shift+Left
                     {

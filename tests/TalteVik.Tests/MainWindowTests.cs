@@ -203,6 +203,14 @@ namespace TalteVik.Tests
                     Assert.True(Until(() => (status() & 0x80) != 0 && position() > start), "no jog");
                     Keyboard.Release(speed, "Right");
                     Assert.True(Until(() => (status() & 0x80) == 0), "jog not stopped");
+
+                    // Ctrl and Shift let go before the arrow key: its release still stops the jog
+                    Keyboard.Press(speed, "Left");
+                    Assert.True(Until(() => (status() & 0x80) != 0), "no jog");
+                    Keyboard.Release(speed, "Shift_L");
+                    Keyboard.Release(speed, "Control_L");
+                    Keyboard.Release(speed, "Left");
+                    Assert.True(Until(() => (status() & 0x80) == 0), "jog not stopped");
                 }
                 finally
                 {
