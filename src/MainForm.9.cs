@@ -245,11 +245,12 @@ namespace TalteVik {
 					buf[132] = (byte)(_crc & 0xFF);
 
 					serialPort.Write(buf, 0, 133);
-					// A 0x15 reply resends the same frame, 0x06 moves on, and any other byte is
-					// ignored and read again.
+					retryData = 0;
+					// A 0x15 reply or a failed read resends the same frame, 0x06 moves on, and any
+					// other byte is ignored and read again.
 					while(retryData < 3) {
 						_rData = firmUpdatePortR();
-						if(_rData == 0x15) {
+						if(_rData == 0x15 || _rData == 0) {
 							retryData = (byte)(retryData + 1);
 							if(retryData >= 3) {
 								System.Windows.Forms.MessageBox.Show("6 : Failed to write to FLASH.", "TRANSFER", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -432,9 +433,10 @@ namespace TalteVik {
 					buf[132] = (byte)(_crc & 0xFF);
 
 					firmUpdatePortW(buf);
+					retryData = 0;
 					while(retryData < 3) {
 						_rData = firmUpdatePortR();
-						if(_rData == 0x15) {
+						if(_rData == 0x15 || _rData == 0) {
 							retryData = (byte)(retryData + 1);
 							if(retryData >= 3) {
 								System.Windows.Forms.MessageBox.Show("10 : Failed to write to FLASH.", "MAIN", MessageBoxButtons.OK, MessageBoxIcon.Error);
