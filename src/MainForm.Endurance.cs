@@ -658,11 +658,15 @@ namespace TalteVik
                 // Cancel, and on OK it writes the whole list again.
                 for (int i=0; i< _recordList.Count; i++)
                 {
-                    List<List<string>> csvStrings = new List<List<string>>() { _recordList };
+                    List<List<string>> csvStrings = new List<List<string>>();
+                    for (int j = 0; j < _recordList.Count; j += 5)
+                    {
+                        csvStrings.Add(_recordList.GetRange(j, Math.Min(5, _recordList.Count - j)));
+                    }
 
                     try
                     {
-                        // Writes the list as a single row of the CSV writer's outer list.
+                        // Writes the list as rows of five cells in the CSV writer's outer list.
                         using (var writer = new TalteVik.DataBaseAccess.CsvWriter(sfdFileName))
                         {
                             writer.Write(csvStrings);

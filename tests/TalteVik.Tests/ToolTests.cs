@@ -161,10 +161,12 @@ namespace TalteVik.Tests
                 Assert.True(Until(() => Directory.GetFiles(".", "*_RecordData.csv").Length > before.Length, 30000), "no CSV");
             });
             string csv = Directory.GetFiles(".", "*_RecordData.csv").Except(before).Single();
-            string text = File.ReadAllText(csv, System.Text.Encoding.GetEncoding("shift_jis"));
-            Assert.StartsWith("Conditions,Inpos：10,Interval：0,Velocity：200,", text);   // as transferred to #103 and #106
-            Assert.Contains(",No,Time-a,Posi-a：0,Time-b,Posi-b：32768,1,", text);   // 90° of 131072 pulses
-            Assert.Contains(",end,", text);
+            string[] lines = File.ReadAllLines(csv, System.Text.Encoding.GetEncoding("shift_jis"));
+            Assert.All(lines, line => Assert.Equal(5, line.Split(',').Length));   // rows of five cells
+            Assert.Equal("Conditions,Inpos：10,Interval：0,Velocity：200,", lines[0]);   // as transferred to #103 and #106
+            Assert.Equal("No,Time-a,Posi-a：0,Time-b,Posi-b：32768", lines[1]);   // 90° of 131072 pulses
+            Assert.StartsWith("1,", lines[2]);
+            Assert.StartsWith("end,", lines[lines.Length - 1]);
         }
 
         [Fact]
