@@ -145,9 +145,9 @@ namespace TalteVik
 
         public int getAutoTuningPositionIntervalNumberStatus()
         {
-            // Returns IntervalTime, not the value stored by
+            // Returns the value stored by
             // setAutoTuningPositionIntervalNumberStatus.
-            return IntervalTime;
+            return _tuningPositionIntervalNumber;
         }
 
         //入力された型式のtoolStrip[010]~[013]に格納されている自動調整パラメータを返す
