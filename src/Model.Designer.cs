@@ -570,7 +570,7 @@ namespace TalteVik
             // 
             this.IncTypeRadioButton.AutoSize = true;
             this.IncTypeRadioButton.Checked = true;
-            this.IncTypeRadioButton.Location = new System.Drawing.Point(6, 14);
+            this.IncTypeRadioButton.Location = new System.Drawing.Point(6, 7);
             this.IncTypeRadioButton.Name = "IncTypeRadioButton";
             this.IncTypeRadioButton.Size = new System.Drawing.Size(91, 16);
             this.IncTypeRadioButton.TabIndex = 83;
@@ -593,7 +593,7 @@ namespace TalteVik
             // MAbsTypeRadioButton
             // 
             this.MAbsTypeRadioButton.AutoSize = true;
-            this.MAbsTypeRadioButton.Location = new System.Drawing.Point(6, 52);
+            this.MAbsTypeRadioButton.Location = new System.Drawing.Point(6, 39);
             this.MAbsTypeRadioButton.Name = "MAbsTypeRadioButton";
             this.MAbsTypeRadioButton.Size = new System.Drawing.Size(56, 16);
             this.MAbsTypeRadioButton.TabIndex = 85;
@@ -604,7 +604,7 @@ namespace TalteVik
             // AbsTypeRadioButton
             // 
             this.AbsTypeRadioButton.AutoSize = true;
-            this.AbsTypeRadioButton.Location = new System.Drawing.Point(6, 33);
+            this.AbsTypeRadioButton.Location = new System.Drawing.Point(6, 23);
             this.AbsTypeRadioButton.Name = "AbsTypeRadioButton";
             this.AbsTypeRadioButton.Size = new System.Drawing.Size(83, 16);
             this.AbsTypeRadioButton.TabIndex = 84;
