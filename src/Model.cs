@@ -852,7 +852,7 @@ namespace TalteVik
                         {
                             val = 960000;
                             // These exact resolutions override the rate of their band.
-                            if (_resolPlsValue == 81000)
+                            if ((_resolPlsValue == 81000) || (_resolPlsValue == 103680))
                             {
                                 val = 3000000;
                             }
