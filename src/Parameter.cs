@@ -1093,6 +1093,7 @@ namespace TalteVik
 
             // Restores names, descriptions and back colours lost with the old rows.
             paramListNew();
+            paramKeySave();
             try
             {
 
@@ -1794,7 +1795,7 @@ namespace TalteVik
         {
             // An Enter that ends a cell edit arrives here rather than in KeyDown, and the grid has
             // already moved the cursor one row down. This steps back to the edited row (the row
-            // above for older firmware, the row kept in _paramPrev for V2) and then runs the
+            // kept in _paramPrev; for Tab on older firmware, the row above) and then runs the
             // KeyPress logic by hand. At row 0 no step back is made.
             if (CellEndEditBool)
             {
@@ -1824,14 +1825,7 @@ namespace TalteVik
                     Point Cell_info = ParamDataGridView.CurrentCellAddress;
                     if (Cell_info.Y > 0)
                     {
-                        if (_mainForm._firmNo < 300)
-                        {
-                            ParamDataGridView.CurrentCell = ParamDataGridView[5, ParamDataGridView.CurrentCellAddress.Y - 1];
-                        }
-                        else
-                        {
-                            ParamDataGridView.CurrentCell = ParamDataGridView[5, _paramPrev];
-                        }
+                        ParamDataGridView.CurrentCell = ParamDataGridView[5, _paramPrev];
                     }
                     ParamDataGridView_KeyPress(sender, keyPress);
                 }

@@ -116,6 +116,8 @@ namespace TalteVik.Tests
                 Assert.Equal("10", Value(grid, 103));
                 Get<Button>(param, "ParamUpdateButton").PerformClick();
                 Assert.Equal("25", Value(grid, 103));
+                Assert.True(grid.Rows[5].Cells[5].ReadOnly);   // the key parameters stay locked
+                Assert.Equal(Color.Blue, grid.Rows[5].DefaultCellStyle.ForeColor);
                 Assert.Equal("25", main._paramList[103]);
                 Assert.Equal("131072", Value(grid, 5));
                 Close(main);
