@@ -397,9 +397,7 @@ namespace TalteVik
                         "C-GAIN2 ： 第2ゲイン切替",
                         "TrqDIR ： 電流指令方向反転"
                     });
-                    // The two JOG entries are appended only for firmware 212 and later, and only
-                    // to the Japanese list. In English the list always stops at the 12 shared
-                    // entries.
+                    // The two JOG entries are appended only for firmware 212 and later.
                     if (_mainForm._firmNo >= 212)
                     {
                         comboBox.Items.Add("JOGCW ： JOG動作CW方向");
@@ -424,6 +422,11 @@ namespace TalteVik
                         changeGainText,
                         "TrqDIR : Inversion of current command direction"
                     });
+                    if (_mainForm._firmNo >= 212)
+                    {
+                        comboBox.Items.Add("JOGCW : JOG operation CW direction");
+                        comboBox.Items.Add("JOGCCW : JOG operation CCW direction");
+                    }
                     break;
             }
         }
