@@ -383,9 +383,15 @@ namespace TalteVik
                     return;
                 }
 
+                if (_motorResolution <= 0)
+                {
+                    MessageBox.Show("分解能パラメータを取得できませんでした", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
+
                 // _absolute is only set by the timer tick, so it stays false until the first tick
                 // after the dialog opens. A resolution of 0, which is the fallback when parameter
-                // parsing fails, turns every target into 0 pulses.
+                // parsing fails, stops the start above.
                 if (_absolute)
                 {
                     // In absolute mode the angle maps straight to pulses, truncated toward zero:
