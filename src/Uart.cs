@@ -190,10 +190,18 @@ namespace TalteVik
             {
                 // DataReceived fires once this many bytes are buffered. A length below 1 makes the
                 // setter throw, and the exception stays inside the task.
-                uart.ReceivedBytesThreshold = length;
-                // Write(string) encodes with uart.Encoding, which connect sets to
-                // Encoding.Default, not the Shift-JIS used by write.
-                uart.Write(text);
+                try
+                {
+                    uart.ReceivedBytesThreshold = length;
+                    // Write(string) encodes with uart.Encoding, which connect sets to
+                    // Encoding.Default, not the Shift-JIS used by write.
+                    uart.Write(text);
+                }
+                catch (Exception)
+                {
+                    // No reply will come, so return to idle to allow later sends.
+                    _spData.step = 0;
+                }
             });
         }
 
@@ -229,7 +237,7 @@ namespace TalteVik
                         // Reading everything buffered empties the receive buffer before the step
                         // changes.
                         uart.Read(read_bytes, 0, read_bytes.Length);
-                        byte[] conv_bytes = System.Text.Encoding.Convert(encSjis, encUni, _spData.rxByte);
+                        byte[] conv_bytes = System.Text.Encoding.Convert(encSjis, encUni, read_bytes);
                         string conv_str = encUni.GetString(conv_bytes);
                         if (_spData.step == 1)
                         {
