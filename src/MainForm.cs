@@ -363,7 +363,7 @@ namespace TalteVik
 			public _setDataStruct[] setData = new _setDataStruct[] { new _setDataStruct(), new _setDataStruct(), new _setDataStruct() };
 			// Half-open ranges [A, B) of parameter numbers that a drive of Ver3.0 or later does not have:
 			// each bound is the number after the last one that DefList.ParamContents, the model write list
-			// (MainForm.3.cs) or the Graph/Tuning windows name in that block (e.g. DRIVER_ID 19 -> 20).
+			// (MainForm.ModelAndParameters.cs) or the Graph/Tuning windows name in that block (e.g. DRIVER_ID 19 -> 20).
 			public int _CHG100NUM_A = 20, _CHG100NUM_B = 100;
 			public int _CHG200NUM_A = 118, _CHG200NUM_B = 200;
 			public int _CHG300NUM_A = 262, _CHG300NUM_B = 300;

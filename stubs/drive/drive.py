@@ -291,7 +291,7 @@ class Drive:
 		return '.'
 
 	def rt_lines(self):
-		"""realtime samples riding on text replies, hex as Graph.6.cs reads them"""
+		"""realtime samples riding on text replies, hex as Graph.Realtime.cs reads them"""
 		out = []
 		strip2 = self.fw >= 302 or (self.fw == 301 and (self.sub >= 2 or self.sub == 1 and
 		                                                (self.letter == '@' or self.letter >= 'J')))
@@ -448,7 +448,7 @@ class Drive:
 	def speed_text(self):
 		if not self.old:
 			return pad10(self.rpm(self.fbvel, 100))                  # 0.01 rpm
-		clock = {0: 250, 1: 500, 2: 1000}.get(self.p[36], 0)         # MainForm.6.cs scaling
+		clock = {0: 250, 1: 500, 2: 1000}.get(self.p[36], 0)         # MainForm.BackgroundPoll.cs scaling
 		return pad10(-self.rpm(self.fbvel) * self.res() / (60 * clock) if clock else 0)
 
 	def cur_text(self, feedback):
@@ -495,7 +495,7 @@ class Drive:
 		return '.'
 
 	def frame(self):
-		"""the 150-byte $$MP status frame (MainForm.6.cs)"""
+		"""the 150-byte $$MP status frame (MainForm.BackgroundPoll.cs)"""
 		f = bytearray(150)
 		f[0] = ord(self.state_letter())
 		cm, fm = self.currents()
@@ -514,7 +514,7 @@ class Drive:
 			struct.pack_into('<5I', f, 65 + 20 * k, *(x & 0xFFFFFFFF for x in r))
 		return bytes(f)
 
-	# ---- boot loader (MainForm.9.cs) ----------------------------------------
+	# ---- boot loader (MainForm.RecordAndFirmwareUpdate.cs) ----------------------------------------
 	def boot_byte(self, b):
 		if self.proto == 'boot':            # user update, after $Update
 			if b == ord('x'):

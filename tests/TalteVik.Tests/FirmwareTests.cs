@@ -9,7 +9,7 @@ using static TalteVik.Tests.Harness;
 
 namespace TalteVik.Tests
 {
-    /// <summary>File → Firmware update against the stand-in's boot loader (MainForm.9.cs, FirmUpdate.cs).</summary>
+    /// <summary>File → Firmware update against the stand-in's boot loader (MainForm.RecordAndFirmwareUpdate.cs, FirmUpdate.cs).</summary>
     public class FirmwareTests
     {
         static string BinFile(string name, int size)
