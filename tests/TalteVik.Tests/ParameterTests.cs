@@ -10,7 +10,7 @@ using static TalteVik.Tests.Harness;
 namespace TalteVik.Tests
 {
     /// <summary>
-    /// The parameter jobs (issue 13): the Parameter window, its editor panels, the save report and
+    /// The parameter jobs: the Parameter window, its editor panels, the save report and
     /// the parameter files of the File menu. Each test starts the stand-in afresh.
     /// </summary>
     public class ParameterTests
