@@ -537,26 +537,16 @@ namespace TalteVik
             // except for the key of a running jog, which always stops it.
             if (Connecting)
             {
-                if ((KeysTrigger == 1 && e.KeyCode == Keys.Left) || (KeysTrigger == 2 && e.KeyCode == Keys.Right))
+                if ((KeysTrigger == 1 && e.KeyCode == Keys.Left) || (KeysTrigger == 2 && e.KeyCode == Keys.Right))//Ctrl+Shift+Left, Ctrl+Shift+Right
                 {
+                    // The trigger is cleared before the stop command is sent, so a new jog can
+                    // start at once.
                     KeysTrigger = 0;
                     controlInstruction_j();
                 }
                 else if (((ModifierKeys & Keys.Shift) == Keys.Shift) && ((ModifierKeys & Keys.Control) == Keys.Control))
                 {
-                    if (KeysTrigger == 1 && e.KeyCode == Keys.Left)//Ctrl+Shift+Left
-                    {
-                        // The trigger is cleared before the stop command is sent, so a new jog can
-                        // start at once.
-                        KeysTrigger = 0;
-                        controlInstruction_j();
-                    }
-                    else if (KeysTrigger == 2 && e.KeyCode == Keys.Right)//Ctrl+Shift+Right
-                    {
-                        KeysTrigger = 0;
-                        controlInstruction_j();
-                    }
-                    else if (e.KeyCode == Keys.Add)//Ctrl+Shift+Add
+                    if (e.KeyCode == Keys.Add)//Ctrl+Shift+Add
                     {
                         try
                         {
