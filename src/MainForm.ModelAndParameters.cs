@@ -371,9 +371,9 @@ namespace TalteVik
                                 }
                             }
 
-                            // This reads the cached _paramList[1], so the gains come from the
-                            // motor number held before the model values are written.
-                            int[] _initGain = _modelList.LoadInitGain(int.Parse(_paramList[1]));//モータNo.11用
+                            // The gains come from the motor chosen in the Model form, which is
+                            // written below.
+                            int[] _initGain = _modelList.LoadInitGain(_model._model);//モータNo.11用
                             _model._Cgain_P = _initGain[0];
                             _model._Cgain_I = _initGain[1];
                             _model._Vgain_P = _initGain[2];

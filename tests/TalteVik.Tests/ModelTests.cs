@@ -47,6 +47,15 @@ namespace TalteVik.Tests
                 Connect(main);
                 Assert.Equal(new[] { "13", "16" }, new[] { 1, 6 }.Select(n => main.commandTeraTerm(n.ToString(), 13, true).Trim()));
                 Assert.Equal("Motor ： MDH-3012-17B", Get<Label>(main, "MotorLabel").Text);
+
+                // the initial gains are those of the motor chosen (MDS-13 has its own), not of the one before
+                Call(main, "MotorLabel_DoubleClick", null, EventArgs.Empty);
+                model = Get<Model>(main, "_model");
+                Assert.True(Until(() => model.Visible));
+                Get<ComboBox>(model, "MotorComboBox").SelectedItem = "MDS-13";
+                Get<ComboBox>(model, "MotorHeightComboBox").SelectedItem = "06";
+                Get<Button>(model, "ModelOKButton").PerformClick();
+                Assert.Equal(new[] { "0", "123" }, new[] { 1, 200 }.Select(n => main._paramListRom[n]));
                 Close(main);
             });
         }
