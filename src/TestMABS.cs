@@ -43,20 +43,17 @@ namespace TalteVik
         //==================================
         private void B_ParamLoad_Click(object sender, EventArgs e)
         {
-            // Declared outside the loop on purpose. When a read or parse fails, the box gets the
-            // value kept from the previous register, or 0 if the first register fails.
-            int _FM_data = 0;
-
             //DM読んでTB表示
             //
             for (int i = _paramNo; i < _paramNo + 32; i++)
             {
-                // Any failure here is swallowed: a bad reply or an exception from the command
-                // leaves _FM_data unchanged and the loop goes on.
+                // When a read or parse fails, the box is left empty: calcAB refuses it, so Send
+                // stays disabled until a value is typed, and the loop goes on.
+                string _FM_data = "";
                 try
                 {
                     //$#1R（リード）送信→文字返ってくる→特定文字2つの間を切りだし→32bit表示→表示は10進数
-                    _FM_data = int.Parse((_mainForm.commandTeraTerm("$#" + i.ToString(), 13, false)));
+                    _FM_data = int.Parse((_mainForm.commandTeraTerm("$#" + i.ToString(), 13, false))).ToString();
                 }
                 catch
                 {
@@ -182,7 +179,7 @@ namespace TalteVik
             for (int i = _paramNo; i < _paramNo + 32; i++)
             {
                 // int.Parse throws on text that is not an integer. The send button is enabled only
-                // while every pair parses in calcAB.
+                // while every pair parses as an integer in calcAB.
                 int _TB_data = 0;
                 switch (i)
                 {
@@ -320,8 +317,8 @@ namespace TalteVik
             chk = calcAB(TB_Area1A.Text, TB_Area1B.Text, ref L_Calc1);
             // Each of the 32 text boxes owns one bit of _sendChk. Area n A owns bit 2(n-1) and
             // area n B owns bit 2(n-1)+1, so area 16 B owns bit 31, the top bit of the UInt32.
-            // Both boxes of a pair re-check the whole pair, but each handler sets or clears only
-            // its own bit.
+            // Both boxes of a pair re-check the whole pair, and sendButtonCheck sets or clears the
+            // bits of both.
             sendButtonCheck(chk, (uint)1 << 0);
         }
         //==================================
@@ -612,14 +609,14 @@ namespace TalteVik
         private bool calcAB(String _Astr, String _Bstr, ref Label _calcLabel)
         {
             // Builds the "A x ± B" text for one area from the raw register integers. It returns
-            // false and leaves the label unchanged if either string fails double.Parse; this
-            // includes empty text.
+            // false and leaves the label unchanged if either string fails int.Parse, as the send
+            // would; this includes empty text, decimals and numbers out of the int range.
             try
             {
                 // Example: "150000000" / 10^8 gives 1.5, and "-20" / 1 gives -20, so the label
                 // reads "1.5 x - 20".
-                double _Aval = double.Parse(_Astr) / _A_sd;
-                double _Bval = double.Parse(_Bstr) / _B_sd;
+                double _Aval = int.Parse(_Astr) / _A_sd;
+                double _Bval = int.Parse(_Bstr) / _B_sd;
                 double _Babs = Math.Abs(_Bval);
                 // A negative B is printed as " - |B|" so the text never shows "+ -20". B = 0 takes
                 // the else branch and shows " + 0".
@@ -646,8 +643,9 @@ namespace TalteVik
         //==================================
         private void sendButtonCheck(bool chk, UInt32 chkBit)
         {
-            // A valid entry clears this box's bit, and an invalid one sets it. Other boxes' bits
-            // are left alone.
+            // The check covers the whole pair, so a valid entry clears the bits of both boxes of the
+            // pair and an invalid one sets them. Other pairs' bits are left alone.
+            chkBit |= ((chkBit & 0x55555555) << 1) | ((chkBit & 0xAAAAAAAA) >> 1);
             if (chk)
             {
                 _sendChk &= ~chkBit;

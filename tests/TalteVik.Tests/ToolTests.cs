@@ -198,6 +198,22 @@ namespace TalteVik.Tests
                 int shown = MessageCount();
                 Call(mabs, "B_ParamSave_Click", null, null);
                 Assert.Equal(new[] { ": 保存完了" }, MessagesSince(shown));
+
+                // Send is off while a pair holds no whole numbers, and on again once both do
+                Button send = Get<Button>(mabs, "B_ParamSend");
+                Get<TextBox>(mabs, "TB_Area2A").Text = "1.5";
+                Assert.False(send.Enabled);
+                Get<TextBox>(mabs, "TB_Area2A").Text = "x";
+                Get<TextBox>(mabs, "TB_Area2B").Text = "7";
+                Get<TextBox>(mabs, "TB_Area2A").Text = "2";
+                Assert.True(send.Enabled);
+
+                // registers that cannot be read (port let go of) leave their boxes empty and Send off
+                Click(main, "comToolStripMenuItem");
+                Call(Get<Connection>(main, "_connect"), "OfflineButton_Click", null, null);
+                Call(mabs, "B_ParamLoad_Click", null, null);
+                Assert.Equal("", Get<TextBox>(mabs, "TB_Area1A").Text);
+                Assert.False(send.Enabled);
             });
         }
 
