@@ -1221,8 +1221,8 @@ namespace TalteVik
         /// <summary>
         /// The two flags keep this handler and Param34_35TextBox_TextChanged from recomputing each
         /// other. Setting Param34_35TextBox.Text here raises its handler at once, which sees
-        /// Param34_35ChangedA set and skips the reverse step. Both flags end false once the pair of
-        /// handlers returns.
+        /// Param34_35ChangedA set and skips the reverse step. Each handler clears its own flag as
+        /// it returns, so both end false.
         /// </summary>
         private void Param34_35BitTextBox_TextChanged(System.Object sender, System.EventArgs e)
         {
@@ -1240,9 +1240,9 @@ namespace TalteVik
                 }
             }
             catch { }
-            // Reset outside the try, so a parse failure cannot leave the flag stuck and block
-            // later edits of the other box.
-            Param34_35ChangedB = false;
+            // Reset outside the try, so a parse failure or an unchanged size text, which raises no
+            // event in the size box, cannot leave the flag stuck and block later edits of it.
+            Param34_35ChangedA = false;
         }
 
         /// <summary>
@@ -1265,8 +1265,8 @@ namespace TalteVik
             }
             catch{ }
             // Cleared here so the next edit of the bit box is processed normally, even if parsing
-            // above failed.
-            Param34_35ChangedA = false;
+            // above failed or the bit text came out unchanged.
+            Param34_35ChangedB = false;
         }
 
         private void Param35TextChanged()

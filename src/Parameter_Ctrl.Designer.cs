@@ -910,6 +910,7 @@ namespace TalteVik
             Param34_35TextBox.Name = "Param34_35TextBox";
             Param34_35TextBox.Size = new Size(100, 22);
             Param34_35TextBox.TabIndex = 51;
+            Param34_35TextBox.TextChanged += Param34_35TextBox_TextChanged;
             // 
             // Param34_35BitTextBox
             // 
@@ -917,6 +918,7 @@ namespace TalteVik
             Param34_35BitTextBox.Name = "Param34_35BitTextBox";
             Param34_35BitTextBox.Size = new Size(40, 22);
             Param34_35BitTextBox.TabIndex = 50;
+            Param34_35BitTextBox.TextChanged += Param34_35BitTextBox_TextChanged;
             // 
             // Param38GroupBox
             // 

@@ -362,6 +362,19 @@ namespace TalteVik.Tests
                 Assert.Equal("0", Value(grid, 24));
                 Assert.Equal(Color.Red, grid.Rows[23].DefaultCellStyle.ForeColor);
 
+                Select(grid, 34);                                             // encoder size and its power of two
+                TextBox bits = Get<TextBox>(panel, "Param34_35BitTextBox"), size = Get<TextBox>(panel, "Param34_35TextBox");
+                bits.Text = "";                                               // no number: the next size still counts
+                size.Text = "65536";
+                Assert.Equal("16", bits.Text);
+                size.Text = "x";
+                bits.Text = "4";
+                Assert.Equal("16", size.Text);
+                size.Text = "100";                                            // no power of two, twice: the bit box stays blank
+                size.Text = "200";
+                bits.Text = "3";
+                Assert.Equal("8", size.Text);
+
                 Select(grid, 20);
                 Assert.True(Get<GroupBox>(panel, "ParamXGroupBox").Visible);
                 Assert.False(Get<GroupBox>(panel, "Param23_24_30GroupBox").Visible);
