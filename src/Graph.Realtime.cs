@@ -196,7 +196,7 @@ namespace TalteVik
             {
                 // X is computed from the poll count plus the reading index, so readings within one
                 // poll step by paramInterval.
-                _data[0] = paramInterval * 1000 * (_value + 1) * GraphRealtimeCount * _secondConvert / 1000;
+                _data[0] = paramInterval * 1000 * (GraphRealtimeCount + _value) * _secondConvert / 1000;
                 _data[1] = Convert.ToInt32(InputDataList[_value][_graphDataNo[0]], 16);
                 _data[2] = Convert.ToInt32(InputDataList[_value][_graphDataNo[1]], 16);
                 _data[3] = Convert.ToInt32(InputDataList[_value][_graphDataNo[2]], 16);
@@ -208,7 +208,7 @@ namespace TalteVik
                 //SetValueX
                 if (_mainForm._firmNo >= 220)
                 {
-                    _data[0] = paramInterval * 1000 * (_value + 1) * GraphRealtimeCount * _secondConvert / 1000;
+                    _data[0] = paramInterval * 1000 * (GraphRealtimeCount + _value) * _secondConvert / 1000;
 
                     //データチェックサム取得用
                     float data1Con, data2Con, data3Con, data4Con, data5Con;
@@ -301,7 +301,7 @@ namespace TalteVik
                 //以下
                 else
                 {
-                    _data[0] = paramInterval * 1000 * (_value + 1) * GraphRealtimeCount * _secondConvert / 1000;
+                    _data[0] = paramInterval * 1000 * (GraphRealtimeCount + _value) * _secondConvert / 1000;
 
                     //26
                     _data[1] = Convert.ToInt32(InputDataList[_value][0], 16);

@@ -338,6 +338,11 @@ namespace TalteVik
                                 if (readLine1.Substring(0, 3) == "  _")
                                 {
                                     readLine2 = sr.ReadLine();
+                                    // The address is the 8 hex characters at columns 34–41 of
+                                    // the following line. It is cut before any list is added
+                                    // to: a shorter line or the end of the file throws, and the
+                                    // inner catch skips that symbol, so the lists stay aligned.
+                                    string address = readLine2.Substring(34, 8);
 
                                     // The three characters after the underscore select the size
                                     // code stored in _graphMapSize: 0, 1, 2, or 3 for "gf4".
@@ -350,11 +355,7 @@ namespace TalteVik
                                             GraphAdd2ComboBox.Items.Add(readLine1.Substring(3));
                                             GraphAdd3ComboBox.Items.Add(readLine1.Substring(3));
                                             GraphAdd4ComboBox.Items.Add(readLine1.Substring(3));
-                                            // The address is the 8 hex characters at columns 34–41
-                                            // of the following line. A shorter line throws, and
-                                            // the inner catch skips that symbol, so the lists stay
-                                            // aligned.
-                                            _graphMapAddr.Add(readLine2.Substring(34, 8));
+                                            _graphMapAddr.Add(address);
                                             _graphMapSize.Add("0");
                                             _graphMapCount += 1;
                                             break;
@@ -365,7 +366,7 @@ namespace TalteVik
                                             GraphAdd2ComboBox.Items.Add(readLine1.Substring(3));
                                             GraphAdd3ComboBox.Items.Add(readLine1.Substring(3));
                                             GraphAdd4ComboBox.Items.Add(readLine1.Substring(3));
-                                            _graphMapAddr.Add(readLine2.Substring(34, 8));
+                                            _graphMapAddr.Add(address);
                                             _graphMapSize.Add("1");
                                             _graphMapCount += 1;
                                             break;
@@ -376,7 +377,7 @@ namespace TalteVik
                                             GraphAdd2ComboBox.Items.Add(readLine1.Substring(3));
                                             GraphAdd3ComboBox.Items.Add(readLine1.Substring(3));
                                             GraphAdd4ComboBox.Items.Add(readLine1.Substring(3));
-                                            _graphMapAddr.Add(readLine2.Substring(34, 8));
+                                            _graphMapAddr.Add(address);
                                             _graphMapSize.Add("2");
                                             _graphMapCount += 1;
                                             
@@ -394,7 +395,7 @@ namespace TalteVik
                                             GraphAdd2ComboBox.Items.Add(readLine1.Substring(3));
                                             GraphAdd3ComboBox.Items.Add(readLine1.Substring(3));
                                             GraphAdd4ComboBox.Items.Add(readLine1.Substring(3));
-                                            _graphMapAddr.Add(readLine2.Substring(34, 8));
+                                            _graphMapAddr.Add(address);
                                             _graphMapSize.Add("3");
                                             _graphMapCount += 1;
 

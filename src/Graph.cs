@@ -36,7 +36,8 @@ namespace TalteVik
         private System.Collections.Generic.List<string> csvGraphListC = new List<string>();
         private System.Collections.Generic.List<string> csvGraphListD = new List<string>();
         private double _graphXprev;
-        private string[] _graphData = new string[4];
+        // Empty, as a capture resets them, so that a map loaded before any capture can list them.
+        private string[] _graphData = { "", "", "", "" };
         private string[] _graphDataUnit = new string[4];
         private int[] _graphDataNo = new int[4];
         private int _graphErrCheck;

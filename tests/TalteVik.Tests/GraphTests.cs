@@ -140,6 +140,16 @@ namespace TalteVik.Tests
                 Get<CheckBox>(graph, "GraphRangeCheckBoxA3").Checked = true;
                 Assert.Equal(Color.Green, a.Color);
                 Finish(main);
+
+                // firmware 3.01 sends no time counter: the readings of one answer step by the interval
+                main = Connected("3.01");
+                graph = OpenGraph(main);
+                Jog(main);
+                graph.CaptureRButton_Click(null, null);
+                a = Series(graph, "_seriesA");
+                Assert.True(Until(() => a.Points.Count >= 2), "no realtime points");
+                Assert.Equal(Get<double>(graph, "paramInterval"), a.Points[1].XValue - a.Points[0].XValue);
+                Finish(main);
             });
         }
 
@@ -233,6 +243,29 @@ namespace TalteVik.Tests
                 Assert.Equal(49, c.Points[49].YValues[0]);
                 Assert.Equal(-500, Series(graph, "_seriesD").Points[500].YValues[0]);
                 Assert.Equal(500 * 0.002, a.Points[500].XValue, 6);   // X from the time column
+                Finish(main);
+            });
+        }
+
+        [Fact]
+        public void AMapFileListsItsSymbolsAndASymbolChosenGivesItsAddress()
+        {
+            Ui(() =>
+            {
+                MainForm main = Connected();
+                main.DLL_developer = true;      // as Developer.dll would; the map is for developers
+                Graph graph = OpenGraph(main);
+                // a symbol whose address line is cut short is left out; the next keeps its own address
+                string map = Path.GetFullPath("graph_test.map");
+                File.WriteAllLines(map, new[] { "  _gs4_vref", "    short", "  _gs4_venc", "".PadRight(34) + "0000A010 4" });
+                Files.Enqueue(map);
+                Get<Button>(graph, "MapLoadButton").PerformClick();
+                Assert.Empty(Files);
+                ComboBox add1 = Get<ComboBox>(graph, "GraphAdd1ComboBox");
+                Assert.Equal(new object[] { "gs4_venc" }, add1.Items.Cast<object>().Skip(1).ToArray());
+                Get<CheckBox>(graph, "GraphAdd1CheckBox").Checked = true;
+                add1.SelectedItem = "gs4_venc";
+                Assert.Equal("40976", Get<TextBox>(graph, "GraphAdd1TextBox").Text);    // 0xA010
                 Finish(main);
             });
         }
