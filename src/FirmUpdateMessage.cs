@@ -81,6 +81,7 @@ namespace TalteVik
                     FU_LabelA.Text = "※ 注意";
                     FU_LabelB.Text = "動作異常が見られる場合がある為、";
                     FU_LabelC.Text = "動作前にパラメータを改めてご確認下さい";
+                    label1.Text = "制御系ゲインについては、改めて調整が必要な場合がございます。";
                     break;
                 case 1:
                     FirmUpdateMessageLabelA.Text = "Firm update completed";
@@ -88,6 +89,7 @@ namespace TalteVik
                     FU_LabelA.Text = "* attention";
                     FU_LabelB.Text = "Abnormal operation may be seen.";
                     FU_LabelC.Text = "Please check the parameters again before operation.";
+                    label1.Text = "The control gains may need to be adjusted again.";
                     break;
             }
         }

@@ -35,11 +35,11 @@ namespace TalteVik.Tests
         }
 
         /// <summary>OK on the completion notice: the port check, closing the window, reconnect and version check.</summary>
-        static void Acknowledge(MainForm main)
+        static void Acknowledge(MainForm main, string title = "ファームアップデート完了")
         {
             FirmUpdateMessage notice = Get<FirmUpdateMessage>(main, "_firmUpdateMessage");
             Assert.True(notice.Visible);
-            Assert.Equal("ファームアップデート完了", Get<Label>(notice, "FirmUpdateMessageLabelA").Text);
+            Assert.Equal(title, Get<Label>(notice, "FirmUpdateMessageLabelA").Text);
             Get<Button>(notice, "OkButton").PerformClick();
             Assert.True(Until(() => Get<FirmUpdate>(main, "_firmUpdate").IsDisposed));
             Assert.True(Get<bool>(main, "_online"));
@@ -98,6 +98,7 @@ namespace TalteVik.Tests
             {
                 MainForm main = Connected();
                 main.DLL_developer = true;      // as Developer.dll would; MainForm_Load's check is untouched
+                main._languageSelect = 1;       // in English, restored before the close saves it
                 int log = DriveLog().Length;
                 Click(main, "firmUpdateToolStripMenuItem");
                 FirmUpdate window = Get<FirmUpdate>(main, "_firmUpdate");
@@ -114,14 +115,16 @@ namespace TalteVik.Tests
                 int messages = Messages.Count;
                 start.PerformClick();
 
-                Assert.Equal("※ BOOTモードにて、電源リセットして下さい", Messages[messages].Substring(2));
+                Assert.Equal("* Please reset the power supply in the BOOT mode", Messages[messages].Substring(2));
                 Assert.Equal(Color.Green, Get<Label>(window, "firmSingleWriteLabel").ForeColor);
-                Assert.Equal("完了", Get<Label>(window, "firmSingleWriteLabel").Text);
+                Assert.Equal("Complete", Get<Label>(window, "firmSingleWriteLabel").Text);
                 Assert.Contains("ISP image received: 300 bytes", DriveLog(log));
                 Assert.Contains("firmware image received: 768 bytes (isp)", DriveLog(log));
+                Assert.Equal("The control gains may need to be adjusted again.", Get<Label>(Get<FirmUpdateMessage>(main, "_firmUpdateMessage"), "label1").Text);
 
-                Acknowledge(main);
+                Acknowledge(main, "Firm update completed");
                 Assert.Contains("更新後 v3.03.01", Messages.Last());
+                main._languageSelect = 0;
                 Close(main);
             });
         }
